@@ -1,0 +1,7 @@
+sealed class Marker
+{
+	public 
+		Marker()
+	{
+	}
+}
