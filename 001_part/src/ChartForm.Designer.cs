@@ -1,7 +1,7 @@
 public sealed partial class ChartForm : System.Windows.Forms.Form {
     private void OnFirstPageClick(object sender, System.EventArgs e) {
         byte[] request = new byte[] { 1, 19, 0, 0, 0, 249, 0, 0 };
-        nz.Items.Clear();
+        ResultsList.Items.Clear();
         DeviceDataParser.MeasurementSet measurements = DeviceDataParser.GetFirstPage();
         if (measurements.IsValid) {
             FillFirstPageList(measurements);
@@ -20,19 +20,19 @@ public sealed partial class ChartForm : System.Windows.Forms.Form {
         }
     }
     private void FillFirstPageList(DeviceDataParser.MeasurementSet measurements) {
-        nz.Items.Clear();
+        ResultsList.Items.Clear();
         System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem();
         item.Text = Messages.Get(431718995);
         item.SubItems.Add(measurements.PeriodSeconds.ToString(Messages.Get(431731705)));
-        nz.Items.Add(item);
+        ResultsList.Items.Add(item);
         item = new System.Windows.Forms.ListViewItem();
         item.Text = Messages.Get(431719008);
         item.SubItems.Add(measurements.Channel.ToString());
-        nz.Items.Add(item);
+        ResultsList.Items.Add(item);
         item = new System.Windows.Forms.ListViewItem();
         item.Text = Messages.Get(431718918);
         item.SubItems.Add(measurements.Mode.ToString());
-        nz.Items.Add(item);
+        ResultsList.Items.Add(item);
     }
     private void OnSecondPageClick(object sender, System.EventArgs e) {
         byte[] request = new byte[] { 1, 19, 0, 0, 0, 252, 0, 0 };
@@ -127,34 +127,34 @@ public sealed partial class ChartForm : System.Windows.Forms.Form {
         System.Windows.Forms.MessageBox.Show(Messages.Get(431718947), Messages.Get(431719304), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
     }
     private void OnLowerThresholdChanged(object sender, System.EventArgs e) {
-        nv.Text = ok.Value.ToString();
-        Thresholds.Lower = (byte)ok.Value;
+        LowValueLabel.Text = LowSlider.Value.ToString();
+        Thresholds.Lower = (byte)LowSlider.Value;
     }
     private void OnUpperThresholdChanged(object sender, System.EventArgs e) {
-        nw.Text = ol.Value.ToString();
-        Thresholds.Upper = (byte)ol.Value;
+        MidValueLabel.Text = MidSlider.Value.ToString();
+        Thresholds.Upper = (byte)MidSlider.Value;
     }
     private void OnSampleCountChanged(object sender, System.EventArgs e) {
-        SettingsStore.SampleCount = (int)om.Value;
-        for (int index = 0; index < kc.Labels.Length; index++) {
-            kc.Labels[index] = string.Empty;
+        SettingsStore.SampleCount = (int)CountSlider.Value;
+        for (int index = 0; index < SampleLabels.Labels.Length; index++) {
+            SampleLabels.Labels[index] = string.Empty;
         }
-        kc.LabelCount = 0;
+        SampleLabels.LabelCount = 0;
         SettingsStore.Readings.Clear();
-        ko.LineChart.ChartComponent.Series.Clear();
-        mq.Text = Messages.Get(431723132) + om.Value.ToString();
+        Chart.LineChart.ChartComponent.Series.Clear();
+        CountLabel.Text = Messages.Get(431723132) + CountSlider.Value.ToString();
         RefreshChart();
     }
     private void OnUpperThresholdMouseUp(object sender, System.Windows.Forms.MouseEventArgs e) {
-        if (ol.Maximum > 0m) {
-            nw.Text = ol.Value.ToString();
-            Thresholds.Upper = (byte)ol.Value;
+        if (MidSlider.Maximum > 0m) {
+            MidValueLabel.Text = MidSlider.Value.ToString();
+            Thresholds.Upper = (byte)MidSlider.Value;
             ApplyThresholds();
         }
     }
     protected override void Dispose(bool disposing) {
-        if (disposing && kh != null) {
-            kh.Dispose();
+        if (disposing && components != null) {
+            components.Dispose();
         }
         base.Dispose(disposing);
     }

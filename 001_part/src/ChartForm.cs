@@ -1736,7 +1736,7 @@ public sealed partial class ChartForm : Form {
         this.CountSlider.TickColor = System.Drawing.Color.White;
         this.CountSlider.TickDivide = 0F;
         this.CountSlider.Value = new decimal(new int[] { 20, 0, 0, 0 });
-        this.CountSlider.ValueChanged += new System.EventHandler(this.ResetClick);
+        this.CountSlider.ValueChanged += new System.EventHandler(this.OnSampleCountChanged);
         //
         // SettingsPage
         //
@@ -2228,8 +2228,8 @@ public sealed partial class ChartForm : Form {
         this.MidSlider.TickColor = System.Drawing.Color.White;
         this.MidSlider.TickDivide = 0F;
         this.MidSlider.Value = new decimal(new int[] { 10, 0, 0, 0 });
-        this.MidSlider.ValueChanged += new System.EventHandler(this.MidSlider_ValueChanged);
-        this.MidSlider.MouseUp += new MouseEventHandler(this.MidSlider_MouseUp);
+        this.MidSlider.ValueChanged += new System.EventHandler(this.OnUpperThresholdChanged);
+        this.MidSlider.MouseUp += new MouseEventHandler(this.OnUpperThresholdMouseUp);
         //
         // LowUnitLabel
         //
@@ -2308,7 +2308,7 @@ public sealed partial class ChartForm : Form {
         this.LowSlider.TickColor = System.Drawing.Color.White;
         this.LowSlider.TickDivide = 0F;
         this.LowSlider.Value = new decimal(new int[] { 10, 0, 0, 0 });
-        this.LowSlider.ValueChanged += new System.EventHandler(this.LowSlider_ValueChanged);
+        this.LowSlider.ValueChanged += new System.EventHandler(this.OnLowerThresholdChanged);
         //
         // MidUnitLabel
         //
@@ -2485,7 +2485,7 @@ public sealed partial class ChartForm : Form {
         this.ReadBlockButton.TabIndex = 3;
         this.ReadBlockButton.Text = Messages.GetString(431747974);
         this.ReadBlockButton.UseVisualStyleBackColor = false;
-        this.ReadBlockButton.Click += new System.EventHandler(this.ReadBlockClick);
+        this.ReadBlockButton.Click += new System.EventHandler(this.OnFourthPageClick);
         //
         // ReadLimitsButton
         //
@@ -2497,7 +2497,7 @@ public sealed partial class ChartForm : Form {
         this.ReadLimitsButton.TabIndex = 2;
         this.ReadLimitsButton.Text = Messages.GetString(431748008);
         this.ReadLimitsButton.UseVisualStyleBackColor = false;
-        this.ReadLimitsButton.Click += new System.EventHandler(this.ReadLimitsClick);
+        this.ReadLimitsButton.Click += new System.EventHandler(this.OnThirdPageClick);
         //
         // ReadSettingsButton
         //
@@ -2510,7 +2510,7 @@ public sealed partial class ChartForm : Form {
         this.ReadSettingsButton.TabIndex = 0;
         this.ReadSettingsButton.Text = Messages.GetString(431747932);
         this.ReadSettingsButton.UseVisualStyleBackColor = false;
-        this.ReadSettingsButton.Click += new System.EventHandler(this.ReadSettingsClick);
+        this.ReadSettingsButton.Click += new System.EventHandler(this.OnFirstPageClick);
         //
         // ReadThresholdButton
         //
@@ -2522,7 +2522,7 @@ public sealed partial class ChartForm : Form {
         this.ReadThresholdButton.TabIndex = 1;
         this.ReadThresholdButton.Text = Messages.GetString(431747842);
         this.ReadThresholdButton.UseVisualStyleBackColor = false;
-        this.ReadThresholdButton.Click += new System.EventHandler(this.ReadThresholdClick);
+        this.ReadThresholdButton.Click += new System.EventHandler(this.OnSecondPageClick);
         //
         // ReadCountersButton
         //
@@ -2534,7 +2534,7 @@ public sealed partial class ChartForm : Form {
         this.ReadCountersButton.TabIndex = 6;
         this.ReadCountersButton.Text = Messages.GetString(431747889);
         this.ReadCountersButton.UseVisualStyleBackColor = false;
-        this.ReadCountersButton.Click += new System.EventHandler(this.ReadCountersClick);
+        this.ReadCountersButton.Click += new System.EventHandler(this.OnFifthPageClick);
         //
         // ResultsChart
         //

@@ -34,11 +34,11 @@ public sealed class ProgressDialog : System.Windows.Forms.Form
 	{
 		string updateFilePath;
 		System.IO.Stream stream = null;
-		string deviceId = Transport.dz.qy;
+		string deviceId = DeviceDataParser.GetIdentity();
 		updateFilePath = string.Empty;
 		char[] prefix = new char[8];
 		if (null != deviceId)
-			deviceId.CopyTo(0, prefix, 0, prefix.Length);
+			deviceId.CopyTo(0, prefix, 0, System.Math.Min(deviceId.Length, prefix.Length));
 		string key = new string(prefix);
 		if (key == Messages.DecodeString(431722999))
 		{
