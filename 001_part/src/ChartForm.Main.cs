@@ -225,7 +225,7 @@ public sealed partial class ChartForm : Form {
         foreach (DeviceDataParser.NamedEntry name in DeviceDataParser.GetNameEntries()) {
             DeviceDataParser.ReadingEntry entry;
             if (name.IsVisible && !SeriesList.Items.ContainsKey(name.Name) && latestEntries.TryGetValue(name.Name, out entry)) {
-                SeriesList.Items.Add(name.Name, name.Name, -1).ForeColor = entry.Color;
+                SeriesList.Items.Add(name.Name, name.Name, -1).ForeColor = System.Drawing.Color.FromArgb(255, entry.Color);
             }
         }
     }

@@ -48,7 +48,7 @@ namespace Infragistics.Win.UltraWinGauge
             foreach (string line in lines)
             {
                 TextRenderer.DrawText(e.Graphics, line, Font, new Point(2, y), color);
-                y += Font.Height + 2;
+                y += TextRenderer.MeasureText(line + " ", Font).Height + 2;
             }
         }
 
