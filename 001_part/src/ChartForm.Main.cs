@@ -7,6 +7,7 @@ using Infragistics.Win.UltraWinGauge;
 
 public sealed partial class ChartForm : Form {
     private static readonly Guid HidInterfaceGuid = new Guid("4D1E55B2-F16F-11CF-88CB-001111000030");
+    private static readonly DeviceDataParser.MinMaxTracker[] DialTrackers = { DeviceDataParser.TrackerPrimary, DeviceDataParser.TrackerSecondary, DeviceDataParser.TrackerTertiary };
 
     private readonly SampleLabelBuffer SampleLabels;
     private readonly Dictionary<string, DeviceDataParser.ReadingEntry> latestEntries = new Dictionary<string, DeviceDataParser.ReadingEntry>();
@@ -113,9 +114,8 @@ public sealed partial class ChartForm : Form {
         RadialGauge dial = gauge.Gauges[0] as RadialGauge;
         if (dial != null) {
             float value = DeviceDataParser.ClampInterpolate((float)entry.MinRange, (float)entry.MaxRange, 0, 160, ShownValue(entry));
-            DeviceDataParser.MinMaxTracker[] trackers = { DeviceDataParser.TrackerPrimary, DeviceDataParser.TrackerSecondary, DeviceDataParser.TrackerTertiary };
-            if (index < trackers.Length) {
-                value = DeviceDataParser.UpdateTracker(value, trackers[index]);
+            if (index < DialTrackers.Length) {
+                value = DeviceDataParser.UpdateTracker(value, DialTrackers[index]);
             }
             ((RadialGaugeNeedle)dial.Scales[2].Markers[0]).Value = value;
             foreach (Annotation annotation in dial.Annotations) {
