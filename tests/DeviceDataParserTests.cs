@@ -31,6 +31,14 @@ public class DeviceDataParserTests : IDisposable
     }
 
     [Fact]
+    public void AReadingWithoutConversionShowsItsValueInBothSlots()
+    {
+        DeviceDataParser.EnqueueByCommand(99, BitConverter.GetBytes(3000f), 5);
+        DeviceDataParser.ReadingEntry entry = DeviceDataParser.DequeueEntry();
+        Assert.Equal(new[] { 3000f, 3000f }, new[] { entry.FirstValue.Value, entry.SecondValue.Value });
+    }
+
+    [Fact]
     public void TheDialScaleClampsToTheReadingsRange()
     {
         Assert.Equal(80f, DeviceDataParser.ClampInterpolate(0, 5, 0, 160, 2.5f));
@@ -94,6 +102,7 @@ public class DeviceDataParserTests : IDisposable
         Assert.Equal(Messages.GetString(431729270), imperial.SummaryLabel);
         Assert.Equal(Messages.GetString(431729633), metric.RainfallText);
         Assert.Equal("25" + Messages.GetString(431729662), metric.TemperatureText);
+        Assert.Equal(7.5.ToString(Messages.GetString(431731530)) + Messages.GetString(431729585), metric.GustText);
         Assert.Equal(77f.ToString(Messages.GetString(431731530)) + Messages.GetString(431729537), imperial.TemperatureText);
         Assert.Equal("1000" + Messages.GetString(431729556), imperial.PressureText);
     }

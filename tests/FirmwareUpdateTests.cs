@@ -28,6 +28,8 @@ public class FirmwareUpdateTests
     private static List<string> RunUpdate(DeviceFile device)
     {
         WriteUpdateFile();
+        // The worker's status texts must reach the dialog through its own thread.
+        Control.CheckForIllegalCrossThreadCalls = true;
         try
         {
             ChartForm form = new ChartForm();
@@ -42,6 +44,7 @@ public class FirmwareUpdateTests
         }
         finally
         {
+            Control.CheckForIllegalCrossThreadCalls = false;
             File.Delete(UpdateFile);
         }
     }

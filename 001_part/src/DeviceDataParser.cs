@@ -2242,7 +2242,7 @@ public sealed class DeviceDataParser
                 item.Subtitle = Messages.aad(431728907);
                 item.FirstValue.Value = BitConverter.ToSingle(bytes, 0);
                 item.FirstValue.Flag = Convert.ToBoolean(item.FirstValue.Value);
-                item.SecondValue.Flag = Convert.ToBoolean(item.FirstValue.Value);
+                item.SecondValue.Value = BitConverter.ToSingle(bytes, 0);
                 item.SecondaryNote = Messages.aad(431728940);
                 item.PrimaryNote = Messages.aad(431728940);
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
@@ -2261,7 +2261,7 @@ public sealed class DeviceDataParser
                 item.Subtitle = Messages.aad(431729363);
                 item.FirstValue.Value = BitConverter.ToSingle(bytes, 0);
                 item.FirstValue.Flag = Convert.ToBoolean(item.FirstValue.Value);
-                item.SecondValue.Flag = Convert.ToBoolean(item.FirstValue.Value);
+                item.SecondValue.Value = BitConverter.ToSingle(bytes, 0);
                 item.SecondaryNote = Messages.aad(431728940);
                 item.PrimaryNote = Messages.aad(431728940);
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
@@ -2280,7 +2280,7 @@ public sealed class DeviceDataParser
                 item.Subtitle = Messages.aad(431729299);
                 item.FirstValue.Value = BitConverter.ToSingle(bytes, 0);
                 item.FirstValue.Flag = Convert.ToBoolean(item.FirstValue.Value);
-                item.SecondValue.Flag = Convert.ToBoolean(item.FirstValue.Value);
+                item.SecondValue.Value = BitConverter.ToSingle(bytes, 0);
                 item.SecondaryNote = Messages.aad(431728940);
                 item.PrimaryNote = Messages.aad(431728940);
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
@@ -2299,7 +2299,7 @@ public sealed class DeviceDataParser
                 item.Subtitle = Messages.aad(431729237);
                 item.FirstValue.Value = BitConverter.ToSingle(bytes, 0);
                 item.FirstValue.Flag = Convert.ToBoolean(item.FirstValue.Value);
-                item.SecondValue.Flag = Convert.ToBoolean(item.FirstValue.Value);
+                item.SecondValue.Value = BitConverter.ToSingle(bytes, 0);
                 item.SecondaryNote = Messages.aad(431728940);
                 item.PrimaryNote = Messages.aad(431728940);
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
@@ -2517,8 +2517,8 @@ public sealed class DeviceDataParser
             b = DeviceDataParser.UseFahrenheit == false;
             if (b == true)
             {
-                // In metric mode the byte is doubled. For example, 15 gives 30.
-                item.GustText = (data[7] * 2).ToString(Messages.aad(431731530)) + Messages.aad(431729585);
+                // In metric mode the byte is halved. For example, 15 gives 7.5.
+                item.GustText = (data[7] * 0.5).ToString(Messages.aad(431731530)) + Messages.aad(431729585);
             }
             else
             {
@@ -2895,7 +2895,7 @@ public sealed class DeviceDataParser
         }
         else
         {
-            d = value * 1.7375622f;
+            d = value * 1.3558179f;
         }
 
         var result = d;
@@ -2928,7 +2928,7 @@ public sealed class DeviceDataParser
         }
         else
         {
-            d = value / 1.264172f;
+            d = value / 0.264172f;
         }
 
         var result = d;

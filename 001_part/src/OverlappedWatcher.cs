@@ -52,7 +52,8 @@ internal sealed partial class OverlappedWatcher : IDisposable
                                 // Waits with no timeout until either handle is signaled. With
                                 // bWaitAll false, index 0 means the read completed and index 1
                                 // means the exit event was set.
-                                if (NativeMethods.WaitForMultipleObjects(2, WaitObject, false, -1) == 0)
+                                int WaitResult = NativeMethods.WaitForMultipleObjects(2, WaitObject, false, -1);
+                                if (WaitResult == 0)
                                 {
                                     // bWait is false because the event is already signaled, so the
                                     // result is available without blocking.
@@ -64,7 +65,7 @@ internal sealed partial class OverlappedWatcher : IDisposable
                                          false
                                          );
                                 }
-                                else if (NativeMethods.WaitForMultipleObjects(2, WaitObject, false, -1) == 1)
+                                else if (WaitResult == 1)
                                 {
                                     // The ManualResetEvent unblocked the wait.
                                     mStopThread = true;

@@ -74,9 +74,9 @@ public sealed class ProgressDialog : System.Windows.Forms.Form
 	private void Worker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
 	{
 		Transport.eh();
-		statusLabel.Text = Messages.DecodeString(431749580);
+		Invoke(new System.Action(() => statusLabel.Text = Messages.DecodeString(431749580)));
 		System.Threading.Thread.Sleep(5000);
-		statusLabel.Text = Messages.DecodeString(431749613);
+		Invoke(new System.Action(() => statusLabel.Text = Messages.DecodeString(431749613)));
 		bool success = Transport.abf();
 		if (false == success)
 			e.Result = Messages.DecodeString(431749624);
@@ -87,7 +87,7 @@ public sealed class ProgressDialog : System.Windows.Forms.Form
 				e.Result = Messages.DecodeString(431749540);
 			else
 			{
-				statusLabel.Text = Messages.DecodeString(431749565);
+				Invoke(new System.Action(() => statusLabel.Text = Messages.DecodeString(431749565)));
 				uint crc = 0;
 				int index = 0;
 				foreach (UpdateFileInterface.EncryptedUpdateFileLine line in updateLines)
@@ -114,7 +114,7 @@ public sealed class ProgressDialog : System.Windows.Forms.Form
 							e.Result = Messages.DecodeString(431749407);
 							return;
 						}
-						statusLabel.Text = Messages.DecodeString(431749439);
+						Invoke(new System.Action(() => statusLabel.Text = Messages.DecodeString(431749439)));
 					}
 					worker.ReportProgress(index++);
 				}
@@ -126,7 +126,7 @@ public sealed class ProgressDialog : System.Windows.Forms.Form
 				else
 				{
 					Transport.abh();
-					statusLabel.Text = string.Empty;
+					Invoke(new System.Action(() => statusLabel.Text = string.Empty));
 					e.Result = Messages.DecodeString(431749849);
 				}
 			}
