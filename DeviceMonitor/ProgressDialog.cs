@@ -73,16 +73,16 @@ public sealed class ProgressDialog : System.Windows.Forms.Form
 
 	private void Worker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
 	{
-		Transport.eh();
+		Transport.SendEnterBootloader();
 		Invoke(new System.Action(() => statusLabel.Text = Messages.DecodeString(431749580)));
 		System.Threading.Thread.Sleep(5000);
 		Invoke(new System.Action(() => statusLabel.Text = Messages.DecodeString(431749613)));
-		bool success = Transport.abf();
+		bool success = Transport.Reopen();
 		if (false == success)
 			e.Result = Messages.DecodeString(431749624);
 		else
 		{
-			success = Transport.abg();
+			success = Transport.SendErase();
 			if (false == success)
 				e.Result = Messages.DecodeString(431749540);
 			else
@@ -96,19 +96,19 @@ public sealed class ProgressDialog : System.Windows.Forms.Form
 					if (true == success)
 					{
 						crc = line.CRC;
-						success = Transport.eg();
+						success = Transport.SendLine();
 						if (false == success)
 						{
 							e.Result = Messages.DecodeString(431749457);
 							return;
 						}
-						success = Transport.ec(line.Data, line.Data.Length);
+						success = Transport.SendData(line.Data, line.Data.Length);
 						if (false == success)
 						{
 							e.Result = Messages.DecodeString(431749488);
 							return;
 						}
-						success = Transport.ec((int)line.Address);
+						success = Transport.SendAddress((int)line.Address);
 						if (false == success)
 						{
 							e.Result = Messages.DecodeString(431749407);
@@ -118,14 +118,14 @@ public sealed class ProgressDialog : System.Windows.Forms.Form
 					}
 					worker.ReportProgress(index++);
 				}
-				success = Transport.ec(crc);
+				success = Transport.SendChecksum(crc);
 				if (false == success)
 				{
 					e.Result = Messages.DecodeString(431749834);
 				}
 				else
 				{
-					Transport.abh();
+					Transport.SendRun();
 					Invoke(new System.Action(() => statusLabel.Text = string.Empty));
 					e.Result = Messages.DecodeString(431749849);
 				}

@@ -122,43 +122,43 @@ static class Transport
         return SendCommand(code, new byte[0], 0);
     }
 
-    public static bool eh()
+    public static bool SendEnterBootloader()
     {
         return SendCommand(CommandCode.EnterBootloader);
     }
 
-    public static bool abf()
+    public static bool Reopen()
     {
         Close();
         return Open();
     }
 
-    public static bool abg()
+    public static bool SendErase()
     {
         return SendCommand(CommandCode.Erase);
     }
 
-    public static bool eg()
+    public static bool SendLine()
     {
         return SendCommand(CommandCode.Line);
     }
 
-    public static bool ec(byte[] data, int length)
+    public static bool SendData(byte[] data, int length)
     {
         return SendCommand(CommandCode.Data, data, length);
     }
 
-    public static bool ec(int address)
+    public static bool SendAddress(int address)
     {
         return SendCommand(CommandCode.Address, BitConverter.GetBytes(address), 4);
     }
 
-    public static bool ec(uint crc)
+    public static bool SendChecksum(uint crc)
     {
         return SendCommand(CommandCode.Checksum, BitConverter.GetBytes(crc), 4);
     }
 
-    public static bool abh()
+    public static bool SendRun()
     {
         return SendCommand(CommandCode.Run);
     }

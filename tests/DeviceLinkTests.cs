@@ -69,11 +69,11 @@ public class DeviceLinkTests
             Assert.True(Transport.Open());
             Assert.True(Transport.SendCommand(CommandCode.Data, new byte[] { 0xC0, 0xDB, 5, 6 }, 3));
             Assert.Equal(new byte[] { 13, 0xDB, 0xDC, 0xDB, 0xDD, 5, 0xC0 }, File.ReadAllBytes(device.Path + ".out"));
-            Assert.True(Transport.ec(0x01020304));
-            Assert.True(Transport.ec(0xAABBCCDDu));
+            Assert.True(Transport.SendAddress(0x01020304));
+            Assert.True(Transport.SendChecksum(0xAABBCCDDu));
             Assert.Equal(new byte[] { 14, 4, 3, 2, 1 }, device.Written()[1]);
             Assert.Equal(new byte[] { 15, 0xDD, 0xCC, 0xBB, 0xAA }, device.Written()[2]);
-            Assert.True(Transport.abf());
+            Assert.True(Transport.Reopen());
             Assert.True(Transport.IsOpen);
         }
     }
@@ -86,7 +86,7 @@ public class DeviceLinkTests
             Transport.DevicePath = device.Path + ".missing";
             Assert.False(Transport.Open());
             Assert.False(Transport.IsOpen);
-            Assert.False(Transport.abf());
+            Assert.False(Transport.Reopen());
         }
     }
 }
