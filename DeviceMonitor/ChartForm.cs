@@ -27,9 +27,9 @@ public sealed partial class ChartForm : Form {
         OnLowerThresholdChanged(LowSlider, EventArgs.Empty);
         OnUpperThresholdChanged(MidSlider, EventArgs.Empty);
         deviceWindow = new SubclassForm();
-        deviceWindow.ApplyGuidProperty(HidInterfaceGuid);
-        deviceWindow.AddPrimaryHandler(OnDeviceArrival);
-        deviceWindow.AddActivateHandler(OnDeviceRemoved);
+        deviceWindow.RegisterDeviceInterface(HidInterfaceGuid);
+        deviceWindow.AddArrivalHandler(OnDeviceArrival);
+        deviceWindow.AddRemoveCompleteHandler(OnDeviceRemoved);
         DeviceDataParser.LoadDeviceRecords();
         Transport.Open();
         FastTimer.Start();

@@ -17,127 +17,127 @@ sealed class SubclassForm :
 	private const int DbtDeviceRemoveComplete = 0x8004;
 
 	private IntPtr notificationHandle;
-	private DataEventHandler primaryHandler;
-	private DataEventHandler secondaryHandler;
-	private DataEventHandler activateHandler;
-	private DataEventHandler focusHandler;
+	private DataEventHandler arrivalHandler;
+	private DataEventHandler removePendingHandler;
+	private DataEventHandler removeCompleteHandler;
+	private DataEventHandler nodesChangedHandler;
 	public 
 		SubclassForm()
 	{
 	}
 
-	public void AddPrimaryHandler(DataEventHandler handler)
+	public void AddArrivalHandler(DataEventHandler handler)
 	{
 		// Lock-free add: it retries when another thread replaced the list between the read and the
 		// swap, so concurrent adds and removes are never lost. Every Add and Remove method here
 		// uses the same loop.
-		DataEventHandler current = primaryHandler;
+		DataEventHandler current = arrivalHandler;
 		DataEventHandler original, combined;
 		do
 		{
 			original = current;
 			combined = (DataEventHandler)System.Delegate.Combine(original, handler);
 			current = System.Threading.Interlocked.CompareExchange(
-				ref primaryHandler, combined, original);
+				ref arrivalHandler, combined, original);
 		} while ((object)current != (object)original);
 	}
-	public void RemovePrimaryHandler(DataEventHandler handler)
+	public void RemoveArrivalHandler(DataEventHandler handler)
 	{
 		// Removing a handler that is not registered leaves the list unchanged. Removing the last
 		// one sets the field to null.
-		DataEventHandler current = primaryHandler;
+		DataEventHandler current = arrivalHandler;
 		DataEventHandler original, combined;
 		do
 		{
 			original = current;
 			combined = (DataEventHandler)System.Delegate.Remove(original, handler);
 			current = System.Threading.Interlocked.CompareExchange(
-				ref primaryHandler, combined, original);
+				ref arrivalHandler, combined, original);
 		} while ((object)current != (object)original);
 	}
-	public void AddSecondaryHandler(DataEventHandler handler)
+	public void AddRemovePendingHandler(DataEventHandler handler)
 	{
-		DataEventHandler current = secondaryHandler;
+		DataEventHandler current = removePendingHandler;
 		DataEventHandler original, combined;
 		do
 		{
 			original = current;
 			combined = (DataEventHandler)System.Delegate.Combine(original, handler);
 			current = System.Threading.Interlocked.CompareExchange(
-				ref secondaryHandler, combined, original);
+				ref removePendingHandler, combined, original);
 		} while ((object)current != (object)original);
 	}
-	public void RemoveSecondaryHandler(DataEventHandler handler)
+	public void RemoveRemovePendingHandler(DataEventHandler handler)
 	{
-		DataEventHandler current = secondaryHandler;
+		DataEventHandler current = removePendingHandler;
 		DataEventHandler original, combined;
 		do
 		{
 			original = current;
 			combined = (DataEventHandler)System.Delegate.Remove(original, handler);
 			current = System.Threading.Interlocked.CompareExchange(
-				ref secondaryHandler, combined, original);
+				ref removePendingHandler, combined, original);
 		} while ((object)current != (object)original);
 	}
-	public void AddActivateHandler(DataEventHandler handler)
+	public void AddRemoveCompleteHandler(DataEventHandler handler)
 	{
-		DataEventHandler current = activateHandler;
+		DataEventHandler current = removeCompleteHandler;
 		DataEventHandler original, combined;
 		do
 		{
 			original = current;
 			combined = (DataEventHandler)System.Delegate.Combine(original, handler);
 			current = System.Threading.Interlocked.CompareExchange(
-				ref activateHandler, combined, original);
+				ref removeCompleteHandler, combined, original);
 		} while ((object)current != (object)original);
 	}
-	public void RemoveActivateHandler(DataEventHandler handler)
+	public void RemoveRemoveCompleteHandler(DataEventHandler handler)
 	{
-		DataEventHandler current = activateHandler;
+		DataEventHandler current = removeCompleteHandler;
 		DataEventHandler original, combined;
 		do
 		{
 			original = current;
 			combined = (DataEventHandler)System.Delegate.Remove(original, handler);
 			current = System.Threading.Interlocked.CompareExchange(
-				ref activateHandler, combined, original);
+				ref removeCompleteHandler, combined, original);
 		} while ((object)current != (object)original);
 	}
-	public void AddFocusHandler(DataEventHandler handler)
+	public void AddNodesChangedHandler(DataEventHandler handler)
 	{
-		DataEventHandler current = focusHandler;
+		DataEventHandler current = nodesChangedHandler;
 		DataEventHandler original, combined;
 		do
 		{
 			original = current;
 			combined = (DataEventHandler)System.Delegate.Combine(original, handler);
 			current = System.Threading.Interlocked.CompareExchange(
-				ref focusHandler, combined, original);
+				ref nodesChangedHandler, combined, original);
 		} while ((object)current != (object)original);
 	}
-	public void RemoveFocusHandler(DataEventHandler handler)
+	public void RemoveNodesChangedHandler(DataEventHandler handler)
 	{
-		DataEventHandler current = focusHandler;
+		DataEventHandler current = nodesChangedHandler;
 		DataEventHandler original, combined;
 		do
 		{
 			original = current;
 			combined = (DataEventHandler)System.Delegate.Remove(original, handler);
 			current = System.Threading.Interlocked.CompareExchange(
-				ref focusHandler, combined, original);
+				ref nodesChangedHandler, combined, original);
 		} while ((object)current != (object)original);
 	}
 
-	public void ApplyGuidProperty(System.Guid guid)
+	public void RegisterDeviceInterface(System.Guid guid)
 	{
 		IntPtr buffer = IntPtr.Zero;
 		try
 		{
-			buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(TrackMouseInfo)));
-			TrackMouseInfo filter = new TrackMouseInfo();
-			filter.ry = System.Runtime.InteropServices.Marshal.SizeOf(typeof(TrackMouseInfo));
-			filter.rz = 5;
-			filter.sb = guid;
+			buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(DevBroadcastDeviceInterface)));
+			DevBroadcastDeviceInterface filter = new DevBroadcastDeviceInterface();
+			filter.Size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(DevBroadcastDeviceInterface));
+			filter.DeviceType = 5;
+			filter.ClassGuid = guid;
 			System.Runtime.InteropServices.Marshal.StructureToPtr(filter, buffer, false);
 			// The buffer is freed in the finally block right after this call, whether registration
 			// succeeds or throws.
@@ -160,39 +160,39 @@ sealed class SubclassForm :
 		}
 		base.Dispose(disposing);
 	}
-	protected void RaisePrimaryAction(WindowMessageArgs args)
+	protected void RaiseArrival(WindowMessageArgs args)
 	{
 		// Copying to a local first means a concurrent removal of the last handler cannot null the
 		// field between the check and the call.
-		DataEventHandler handler = primaryHandler;
+		DataEventHandler handler = arrivalHandler;
 		if (null == handler)
 			return;
 		handler(this, args);
 	}
-	protected void RaiseSecondaryAction(WindowMessageArgs args)
+	protected void RaiseRemovePending(WindowMessageArgs args)
 	{
-		DataEventHandler handler = secondaryHandler;
+		DataEventHandler handler = removePendingHandler;
 		if (null == handler)
 			return;
 		handler(this, args);
 	}
-	protected void RaiseActivate(WindowMessageArgs args)
+	protected void RaiseRemoveComplete(WindowMessageArgs args)
 	{
-		DataEventHandler handler = activateHandler;
+		DataEventHandler handler = removeCompleteHandler;
 		if (null == handler)
 			return;
 		handler(this, args);
 	}
-	protected void RaiseFocusGained(WindowMessageArgs args)
+	protected void RaiseNodesChanged(WindowMessageArgs args)
 	{
-		DataEventHandler handler = focusHandler;
+		DataEventHandler handler = nodesChangedHandler;
 		if (null == handler)
 			return;
 		handler(this, args);
 	}
 	/// <summary>
-	/// Arrival goes to the primary handlers, remove-pending to secondary, remove-complete to
-	/// activate and node changes to focus. Query-remove and its failure raise nothing.
+	/// Arrival, remove-pending, remove-complete and node changes each go to their own handlers.
+	/// Query-remove and its failure raise nothing.
 	/// </summary>
 	protected override void WndProc(ref System.Windows.Forms.Message m)
 	{
@@ -204,16 +204,16 @@ sealed class SubclassForm :
 				case DbtDeviceQueryRemoveFailed:
 					break;
 				case DbtDevNodesChanged:
-					RaiseFocusGained(new WindowMessageArgs(m));
+					RaiseNodesChanged(new WindowMessageArgs(m));
 					break;
 				case DbtDeviceArrival:
-					RaisePrimaryAction(new WindowMessageArgs(m));
+					RaiseArrival(new WindowMessageArgs(m));
 					break;
 				case DbtDeviceRemovePending:
-					RaiseSecondaryAction(new WindowMessageArgs(m));
+					RaiseRemovePending(new WindowMessageArgs(m));
 					break;
 				case DbtDeviceRemoveComplete:
-					RaiseActivate(new WindowMessageArgs(m));
+					RaiseRemoveComplete(new WindowMessageArgs(m));
 					break;
 				default:
 					break;
