@@ -74,7 +74,7 @@ public sealed partial class ChartForm : Form {
     }
 
     private static float ShownValue(DeviceDataParser.ReadingEntry entry) {
-        return DeviceDataParser.UseFahrenheit ? entry.FirstValue.Value : entry.SecondValue.Value;
+        return DeviceDataParser.UseImperial ? entry.FirstValue.Value : entry.SecondValue.Value;
     }
 
     private static string ShownText(DeviceDataParser.ReadingEntry entry) {
@@ -88,7 +88,7 @@ public sealed partial class ChartForm : Form {
     }
 
     private static string ShownUnit(DeviceDataParser.ReadingEntry entry) {
-        return DeviceDataParser.UseFahrenheit ? entry.PrimaryNote : entry.SecondaryNote;
+        return DeviceDataParser.UseImperial ? entry.PrimaryNote : entry.SecondaryNote;
     }
 
     private void UpdateGauges() {
@@ -262,12 +262,12 @@ public sealed partial class ChartForm : Form {
 
     private void ModeFirstMenuItem_CheckedChanged(object sender, EventArgs e) {
         ModeSecondMenuItem.Checked = !ModeFirstMenuItem.Checked;
-        DeviceDataParser.SetFahrenheitMode(ModeSecondMenuItem.Checked);
+        DeviceDataParser.SetImperialMode(ModeSecondMenuItem.Checked);
     }
 
     private void ModeSecondMenuItem_CheckStateChanged(object sender, EventArgs e) {
         ModeFirstMenuItem.Checked = !ModeSecondMenuItem.Checked;
-        DeviceDataParser.SetFahrenheitMode(ModeSecondMenuItem.Checked);
+        DeviceDataParser.SetImperialMode(ModeSecondMenuItem.Checked);
     }
 
     private void LogLeftButton_Click(object sender, EventArgs e) {

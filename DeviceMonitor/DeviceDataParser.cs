@@ -154,7 +154,7 @@ public sealed class DeviceDataParser
     /// This flag selects imperial ranges and texts for entries and readings built after it is set.
     /// Entries already queued keep their ranges.
     /// </summary>
-    public static bool UseFahrenheit = false;
+    public static bool UseImperial = false;
 
     public static MinMaxTracker TrackerPrimary = new MinMaxTracker();
     public static MinMaxTracker TrackerSecondary = new MinMaxTracker();
@@ -220,11 +220,11 @@ public sealed class DeviceDataParser
     /// Names are unique by Subtitle. The first entry seen for a name keeps its IsVisible value, and
     /// later entries with the same name never change it.
     /// </summary>
-    private static void AddNameEntry(ReadingEntry bjVar)
+    private static void AddNameEntry(ReadingEntry entry)
     {
         var item = new NamedEntry();
-        item.IsVisible = bjVar.HasDetail;
-        item.Name = bjVar.Subtitle;
+        item.IsVisible = entry.HasDetail;
+        item.Name = entry.Subtitle;
 
         NamedEntry bnVar;
         foreach (var elem in DeviceDataParser.NameEntries)
@@ -242,44 +242,44 @@ public sealed class DeviceDataParser
         DeviceDataParser.NameEntries = DeviceDataParser.NameEntries.OrderBy(s => s.Name).ToList<NamedEntry>();
     }
 
-    private static void AddShortReading(ShortReading ax)
+    private static void AddShortReading(ShortReading reading)
     {
         ShortReading existing;
         foreach (var elem in DeviceDataParser.ShortReadings)
         {
             existing = elem;
-            if (existing.IdHigh == ax.IdHigh)
+            if (existing.IdHigh == reading.IdHigh)
             {
-                if (existing.IdLow == ax.IdLow)
+                if (existing.IdLow == reading.IdLow)
                 {
                     return;
                 }
             }
         }
 
-        DeviceDataParser.ShortReadings.Add(ax);
+        DeviceDataParser.ShortReadings.Add(reading);
         // The stored list is replaced by a new sorted one. Callers holding the old reference from
         // GetShortReadings will not see this reading. The order is IdHigh, then IdLow, then
         // TertiaryKey.
         DeviceDataParser.ShortReadings = DeviceDataParser.ShortReadings.OrderBy(s => s.IdHigh).ThenBy(s => s.IdLow).ThenBy(s => s.TertiaryKey).ToList<ShortReading>();
     }
 
-    private static void AddDetailReading(DetailedReading ax)
+    private static void AddDetailReading(DetailedReading reading)
     {
         DetailedReading existing;
         foreach (var elem in DeviceDataParser.DetailReadings)
         {
             existing = elem;
-            if (existing.PrimaryCode == ax.PrimaryCode)
+            if (existing.PrimaryCode == reading.PrimaryCode)
             {
-                if (existing.SecondaryCode == ax.SecondaryCode)
+                if (existing.SecondaryCode == reading.SecondaryCode)
                 {
                     return;
                 }
             }
         }
 
-        DeviceDataParser.DetailReadings.Add(ax);
+        DeviceDataParser.DetailReadings.Add(reading);
         // The stored list is replaced by a new one sorted by PrimaryCode, then SecondaryCode, then
         // QuinaryCode. A list obtained earlier from GetDetailReadings is left as it was.
         DeviceDataParser.DetailReadings = DeviceDataParser.DetailReadings.OrderBy(s => s.PrimaryCode).ThenBy(s => s.SecondaryCode).ThenBy(s => s.QuinaryCode).ToList<DetailedReading>();
@@ -307,9 +307,9 @@ public sealed class DeviceDataParser
         DeviceDataParser.FirstPage.IsValid = false;
     }
 
-    public static void SetFahrenheitMode(bool value)
+    public static void SetImperialMode(bool value)
     {
-        DeviceDataParser.UseFahrenheit = value;
+        DeviceDataParser.UseImperial = value;
     }
 
     /// <summary>
@@ -528,12 +528,12 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.Yellow;
-                DeviceDataParser.RangePair bqVar;
-                // MakeRange picks the first pair when UseFahrenheit is set. The gauge therefore
+                DeviceDataParser.RangePair range;
+                // MakeRange picks the first pair when UseImperial is set. The gauge therefore
                 // spans -40..250 in imperial mode and -40..120 otherwise.
-                bqVar = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseFahrenheit);
-                item.MaxRange = bqVar.High;
-                item.MinRange = bqVar.Low;
+                range = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseImperial);
+                item.MaxRange = range.High;
+                item.MinRange = range.Low;
                 item.Format = Messages.aad(431731530);
                 item.SourceAddress = address;
                 item.Group = Messages.aad(431731598);
@@ -550,10 +550,10 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.Orange;
-                DeviceDataParser.RangePair bqVar2;
-                bqVar2 = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseFahrenheit);
-                item.MaxRange = bqVar2.High;
-                item.MinRange = bqVar2.Low;
+                DeviceDataParser.RangePair range2;
+                range2 = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseImperial);
+                item.MaxRange = range2.High;
+                item.MinRange = range2.Low;
                 item.Format = Messages.aad(431731530);
                 item.SourceAddress = address;
                 item.Group = Messages.aad(431731239);
@@ -570,10 +570,10 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.OrangeRed;
-                DeviceDataParser.RangePair bqVar3;
-                bqVar3 = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseFahrenheit);
-                item.MaxRange = bqVar3.High;
-                item.MinRange = bqVar3.Low;
+                DeviceDataParser.RangePair range3;
+                range3 = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseImperial);
+                item.MaxRange = range3.High;
+                item.MinRange = range3.Low;
                 item.Format = Messages.aad(431731530);
                 item.SourceAddress = address;
                 item.Group = Messages.aad(431731239);
@@ -876,11 +876,11 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.Olive;
-                DeviceDataParser.RangePair bqVar4;
+                DeviceDataParser.RangePair range4;
                 // Imperial mode uses a 0..20 range. Otherwise the range is 0..120.
-                bqVar4 = MakeRange(0, 20, 0, 120, DeviceDataParser.UseFahrenheit);
-                item.MaxRange = bqVar4.High;
-                item.MinRange = bqVar4.Low;
+                range4 = MakeRange(0, 20, 0, 120, DeviceDataParser.UseImperial);
+                item.MaxRange = range4.High;
+                item.MinRange = range4.Low;
                 item.Format = Messages.aad(431731530);
                 item.SourceAddress = address;
                 item.Group = Messages.aad(431731598);
@@ -915,10 +915,10 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.PapayaWhip;
-                DeviceDataParser.RangePair bqVar5;
-                bqVar5 = MakeRange(0, 30, 0, 120, DeviceDataParser.UseFahrenheit);
-                item.MaxRange = bqVar5.High;
-                item.MinRange = bqVar5.Low;
+                DeviceDataParser.RangePair range5;
+                range5 = MakeRange(0, 30, 0, 120, DeviceDataParser.UseImperial);
+                item.MaxRange = range5.High;
+                item.MinRange = range5.Low;
                 item.Format = Messages.aad(431731530);
                 item.SourceAddress = address;
                 item.Group = Messages.aad(431731598);
@@ -937,10 +937,10 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = false;
                 item.Color = Color.Transparent;
-                DeviceDataParser.RangePair bqVar6;
-                bqVar6 = MakeRange(0, 120, 0, 200, DeviceDataParser.UseFahrenheit);
-                item.MaxRange = bqVar6.High;
-                item.MinRange = bqVar6.Low;
+                DeviceDataParser.RangePair range6;
+                range6 = MakeRange(0, 120, 0, 200, DeviceDataParser.UseImperial);
+                item.MaxRange = range6.High;
+                item.MinRange = range6.Low;
                 item.Format = Messages.aad(431731530);
                 item.SourceAddress = address;
                 item.Group = Messages.aad(431732051);
@@ -1155,10 +1155,10 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.FromArgb(8186575);
-                DeviceDataParser.RangePair bqVar7;
-                bqVar7 = MakeRange(0, 120, 0, 200, DeviceDataParser.UseFahrenheit);
-                item.MaxRange = bqVar7.High;
-                item.MinRange = bqVar7.Low;
+                DeviceDataParser.RangePair range7;
+                range7 = MakeRange(0, 120, 0, 200, DeviceDataParser.UseImperial);
+                item.MaxRange = range7.High;
+                item.MinRange = range7.Low;
                 item.Format = Messages.aad(431731530);
                 item.SourceAddress = address;
                 item.Group = Messages.aad(431732051);
@@ -1402,11 +1402,11 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.FromArgb(10373935);
-                DeviceDataParser.RangePair bqVar8;
+                DeviceDataParser.RangePair range8;
                 // Unlike cases 7 to 9, the non-imperial range starts at 0 rather than -40.
-                bqVar8 = MakeRange(-40f, 250f, 0f, 120f, DeviceDataParser.UseFahrenheit);
-                item.MaxRange = bqVar8.High;
-                item.MinRange = bqVar8.Low;
+                range8 = MakeRange(-40f, 250f, 0f, 120f, DeviceDataParser.UseImperial);
+                item.MaxRange = range8.High;
+                item.MinRange = range8.Low;
                 item.Format = Messages.aad(431731530);
                 item.SourceAddress = address;
                 item.Group = Messages.aad(431734248);
@@ -1418,44 +1418,44 @@ public sealed class DeviceDataParser
                 // to 9 picks the title pair. Empty fields and fields past index 9 are skipped.
                 // This command adds no entry of its own.
                 var whole = Encoding.ASCII.GetString(bytes);
-                var tempParts = whole.Split(new[] { Messages.aad(431734524) }, StringSplitOptions.None);
-                var num = tempParts.Count();
+                var parts = whole.Split(new[] { Messages.aad(431734524) }, StringSplitOptions.None);
+                var num = parts.Count();
                 for (int x = 0; x < num; x++)
                 {
-                    var b = string.IsNullOrEmpty(tempParts[x]);
+                    var b = string.IsNullOrEmpty(parts[x]);
                     if (b == false)
                     {
                         switch (x)
                         {
                             case 0:
-                                DeviceDataParser.EnqueueTextEntry(tempParts[x], Messages.aad(431734404), Messages.aad(431734416), address);
+                                DeviceDataParser.EnqueueTextEntry(parts[x], Messages.aad(431734404), Messages.aad(431734416), address);
                                 break;
                             case 1:
-                                DeviceDataParser.EnqueueTextEntry(tempParts[x], Messages.aad(431734444), Messages.aad(431734460), address);
+                                DeviceDataParser.EnqueueTextEntry(parts[x], Messages.aad(431734444), Messages.aad(431734460), address);
                                 break;
                             case 2:
-                                DeviceDataParser.EnqueueTextEntry(tempParts[x], Messages.aad(431734355), Messages.aad(431734370), address);
+                                DeviceDataParser.EnqueueTextEntry(parts[x], Messages.aad(431734355), Messages.aad(431734370), address);
                                 break;
                             case 3:
-                                DeviceDataParser.EnqueueTextEntry(tempParts[x], Messages.aad(431734394), Messages.aad(431734294), address);
+                                DeviceDataParser.EnqueueTextEntry(parts[x], Messages.aad(431734394), Messages.aad(431734294), address);
                                 break;
                             case 4:
-                                DeviceDataParser.EnqueueTextEntry(tempParts[x], Messages.aad(431734304), Messages.aad(431734329), address);
+                                DeviceDataParser.EnqueueTextEntry(parts[x], Messages.aad(431734304), Messages.aad(431734329), address);
                                 break;
                             case 5:
-                                DeviceDataParser.EnqueueTextEntry(tempParts[x], Messages.aad(431734742), Messages.aad(431734755), address);
+                                DeviceDataParser.EnqueueTextEntry(parts[x], Messages.aad(431734742), Messages.aad(431734755), address);
                                 break;
                             case 6:
-                                DeviceDataParser.EnqueueTextEntry(tempParts[x], Messages.aad(431734781), Messages.aad(431734679), address);
+                                DeviceDataParser.EnqueueTextEntry(parts[x], Messages.aad(431734781), Messages.aad(431734679), address);
                                 break;
                             case 7:
-                                DeviceDataParser.EnqueueTextEntry(tempParts[x], Messages.aad(431734693), Messages.aad(431734704), address);
+                                DeviceDataParser.EnqueueTextEntry(parts[x], Messages.aad(431734693), Messages.aad(431734704), address);
                                 break;
                             case 8:
-                                DeviceDataParser.EnqueueTextEntry(tempParts[x], Messages.aad(431734613), Messages.aad(431734639), address);
+                                DeviceDataParser.EnqueueTextEntry(parts[x], Messages.aad(431734613), Messages.aad(431734639), address);
                                 break;
                             case 9:
-                                DeviceDataParser.EnqueueTextEntry(tempParts[x], Messages.aad(431734528), Messages.aad(431734557), address);
+                                DeviceDataParser.EnqueueTextEntry(parts[x], Messages.aad(431734528), Messages.aad(431734557), address);
                                 break;
                         }
                     }
@@ -2057,11 +2057,11 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.FromArgb(16557942);
-                DeviceDataParser.RangePair bqVar9;
+                DeviceDataParser.RangePair range9;
                 // Imperial mode uses a 0..2000 range. Otherwise the range is 0..1100.
-                bqVar9 = MakeRange(0, 2000, 0, 1100, DeviceDataParser.UseFahrenheit);
-                item.MaxRange = bqVar9.High;
-                item.MinRange = bqVar9.Low;
+                range9 = MakeRange(0, 2000, 0, 1100, DeviceDataParser.UseImperial);
+                item.MaxRange = range9.High;
+                item.MinRange = range9.Low;
                 item.Format = Messages.aad(431731530);
                 item.SourceAddress = address;
                 item.Group = Messages.aad(431731239);
@@ -2478,7 +2478,7 @@ public sealed class DeviceDataParser
         b = IsValidByte(data[3]);
         if (b == true)
         {
-            b = DeviceDataParser.UseFahrenheit == false;
+            b = DeviceDataParser.UseImperial == false;
             if (b == true)
             {
                 // The byte holds the value shifted by 40, so 0 means -40. For example, 65 gives
@@ -2492,7 +2492,7 @@ public sealed class DeviceDataParser
             }
         }
 
-        b = DeviceDataParser.UseFahrenheit == true;
+        b = DeviceDataParser.UseImperial == true;
         if (b == true)
         {
             // These two bytes form a little-endian 16-bit value (data[4] is low, data[5] is high).
@@ -2514,7 +2514,7 @@ public sealed class DeviceDataParser
         b = IsValidByte(data[7]);
         if (b == true)
         {
-            b = DeviceDataParser.UseFahrenheit == false;
+            b = DeviceDataParser.UseImperial == false;
             if (b == true)
             {
                 // In metric mode the byte is halved. For example, 15 gives 7.5.
@@ -2529,7 +2529,7 @@ public sealed class DeviceDataParser
         b = IsValidByte(data[10]);
         if (b == true)
         {
-            b = DeviceDataParser.UseFahrenheit == false;
+            b = DeviceDataParser.UseImperial == false;
             if (b == true)
             {
                 item.SolarText = (data[10] * 0.5).ToString(Messages.aad(431731530)) + Messages.aad(431729585);
@@ -2550,7 +2550,7 @@ public sealed class DeviceDataParser
         b = IsValidByte(data[8]);
         if (b == true)
         {
-            b = DeviceDataParser.UseFahrenheit == false;
+            b = DeviceDataParser.UseImperial == false;
             if (b == true)
             {
                 // This uses the same -40 offset as data[3].
@@ -2571,7 +2571,7 @@ public sealed class DeviceDataParser
         b = IsValidByte(data[12]);
         if (b == true)
         {
-            b = DeviceDataParser.UseFahrenheit == false;
+            b = DeviceDataParser.UseImperial == false;
             if (b == true)
             {
                 item.WindSpeedText = (data[12]).ToString() + Messages.aad(431729585);
@@ -2591,7 +2591,7 @@ public sealed class DeviceDataParser
         b = IsValidByte(data[14]);
         if (b == true)
         {
-            b = DeviceDataParser.UseFahrenheit == false;
+            b = DeviceDataParser.UseImperial == false;
             if (b == true)
             {
                 item.CurrentText = (data[14]).ToString() + Messages.aad(431729662);
@@ -2724,39 +2724,39 @@ public sealed class DeviceDataParser
                 DeviceDataParser.FirstPage.IsValid = true;
                 break;
             case 252:
-                string[] csvBsStr_252 = new[]
+                string[] secondPageLabels = new[]
                 {
                     Messages.aad(431729502), Messages.aad(431729517), Messages.aad(431729531), Messages.aad(431729417), Messages.aad(431729447), Messages.aad(431729461)
                 };
 
-                DeviceDataParser.SecondPage = DeviceDataParser.BuildPage(bytes, Messages.aad(431729858), csvBsStr_252);
+                DeviceDataParser.SecondPage = DeviceDataParser.BuildPage(bytes, Messages.aad(431729858), secondPageLabels);
                 DeviceDataParser.SecondPage.IsValid = true;
                 break;
             case 253:
-                string[] csvBsStr_253 = new[]
+                string[] thirdPageLabels = new[]
                 {
                     Messages.aad(431729883), Messages.aad(431729898), Messages.aad(431729798), Messages.aad(431729810), Messages.aad(431729838), Messages.aad(431729850)
                 };
 
-                DeviceDataParser.ThirdPage = DeviceDataParser.BuildPage(bytes, Messages.aad(431729750), csvBsStr_253);
+                DeviceDataParser.ThirdPage = DeviceDataParser.BuildPage(bytes, Messages.aad(431729750), thirdPageLabels);
                 DeviceDataParser.ThirdPage.IsValid = true;
                 break;
             case 245:
-                string[] csvBtStr_245 = new[]
+                string[] fourthPageLabels = new[]
                 {
                     Messages.aad(431729775), Messages.aad(431729776), Messages.aad(431729664), Messages.aad(431729680), Messages.aad(431729696), Messages.aad(431729712)
                 };
 
-                DeviceDataParser.FourthPage = DeviceDataParser.BuildPage(bytes, Messages.aad(431730112), csvBtStr_245);
+                DeviceDataParser.FourthPage = DeviceDataParser.BuildPage(bytes, Messages.aad(431730112), fourthPageLabels);
                 DeviceDataParser.FourthPage.IsValid = true;
                 break;
             case 239:
-                string[] csvBpStr_239 = new[]
+                string[] fifthPageLabels = new[]
                 {
                     Messages.aad(431730151), Messages.aad(431730167), Messages.aad(431730053), Messages.aad(431730067), Messages.aad(431730081), Messages.aad(431730111)
                 };
 
-                DeviceDataParser.FifthPage = DeviceDataParser.BuildPage(bytes, Messages.aad(431729997), csvBpStr_239);
+                DeviceDataParser.FifthPage = DeviceDataParser.BuildPage(bytes, Messages.aad(431729997), fifthPageLabels);
                 DeviceDataParser.FifthPage.IsValid = true;
                 break;
 
@@ -2772,10 +2772,10 @@ public sealed class DeviceDataParser
     /// The six durations are little-endian uint32 values at offsets 1, 5, ... 21, so the packet
     /// needs at least 25 bytes. Labels must have at least six entries.
     /// </summary>
-    public static MeasurementSet BuildPage(byte[] bytes, string adRxStr, string[] csvXsStr)
+    public static MeasurementSet BuildPage(byte[] bytes, string title, string[] labels)
     {
         var item = new MeasurementSet();
-        item.Title = adRxStr;
+        item.Title = title;
         int i;
         double tot = 0;
         double value;
@@ -2795,7 +2795,7 @@ public sealed class DeviceDataParser
             // Each value is that duration's share of the total, in percent. For example, 30 s out
             // of 120 s gives 25. If all six durations are zero, every value is 0/0, which is NaN.
             item.Values[i] = (float)DeviceDataParser.ComputePercent(tot, k);
-            item.Labels[i] = csvXsStr[i];
+            item.Labels[i] = labels[i];
         }
 
         var result = item;
@@ -2815,28 +2815,28 @@ public sealed class DeviceDataParser
     /// it rises. The result is the midpoint of the two tracks. The smoothing state is shared, so
     /// each call moves it one step whichever track gets the value.
     /// </summary>
-    public static float UpdateTracker(float value, DeviceDataParser.MinMaxTracker guage)
+    public static float UpdateTracker(float value, DeviceDataParser.MinMaxTracker tracker)
     {
         float result;
         // An unchanged input advances the shared smoothing three times in one call: twice here and
         // once more in the <= branch below.
-        if (value == guage.LastInput)
+        if (value == tracker.LastInput)
         {
-            guage.LowValue = SmoothValue(guage, value);
-            guage.HighValue = SmoothValue(guage, value);
+            tracker.LowValue = SmoothValue(tracker, value);
+            tracker.HighValue = SmoothValue(tracker, value);
         }
 
-        if (value <= guage.LastInput)
+        if (value <= tracker.LastInput)
         {
-            guage.LowValue = SmoothValue(guage, value);
+            tracker.LowValue = SmoothValue(tracker, value);
         }
         else
         {
-            guage.HighValue = SmoothValue(guage, value);
+            tracker.HighValue = SmoothValue(tracker, value);
         }
 
-        guage.LastInput = value;
-        result = (guage.HighValue + guage.LowValue) / 2;
+        tracker.LastInput = value;
+        result = (tracker.HighValue + tracker.LowValue) / 2;
         return result;
     }
 
@@ -2844,11 +2844,11 @@ public sealed class DeviceDataParser
     /// This is an exponential moving average with weight 1/4: S = 0.75*S + 0.25*x. Starting from 0
     /// with x = 100, S goes 25, 43.75, 57.8.
     /// </summary>
-    public static float SmoothValue(DeviceDataParser.MinMaxTracker guage, float d2)
+    public static float SmoothValue(DeviceDataParser.MinMaxTracker tracker, float value)
     {
-        guage.SmoothedValue = guage.SmoothedValue - (guage.SmoothedValue / 4);
-        guage.SmoothedValue = guage.SmoothedValue + (d2 / 4);
-        var g = guage.SmoothedValue;
+        tracker.SmoothedValue = tracker.SmoothedValue - (tracker.SmoothedValue / 4);
+        tracker.SmoothedValue = tracker.SmoothedValue + (value / 4);
+        var g = tracker.SmoothedValue;
         var result = g;
         return result;
     }
@@ -2966,7 +2966,7 @@ public sealed class DeviceDataParser
     }
 
     /// <summary>
-    /// When useFirst is true the range is x1..x2, otherwise y1..y2. Callers pass UseFahrenheit, so
+    /// When useFirst is true the range is x1..x2, otherwise y1..y2. Callers pass UseImperial, so
     /// the first pair is the imperial range.
     /// </summary>
     public static DeviceDataParser.RangePair MakeRange(float x1, float x2, float y1, float y2, bool useFirst)

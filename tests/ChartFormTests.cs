@@ -145,7 +145,7 @@ public class ChartFormTests
 
             Ui.Get<ToolStripMenuItem>(form, "ModeFirstMenuItem").PerformClick();
             Assert.False(Ui.Get<ToolStripMenuItem>(form, "ModeSecondMenuItem").Checked);
-            Assert.False(DeviceDataParser.UseFahrenheit);
+            Assert.False(DeviceDataParser.UseImperial);
         }
     }
 

@@ -19,7 +19,7 @@ public class DeviceDataParserTests : IDisposable
     public void ATemperatureKeepsItsRawImperialValueBesideTheMetricOneAndTakesItsRangeFromTheMode()
     {
         DeviceDataParser.EnqueueByCommand(7, BitConverter.GetBytes(212f), 5);
-        DeviceDataParser.SetFahrenheitMode(true);
+        DeviceDataParser.SetImperialMode(true);
         DeviceDataParser.EnqueueByCommand(7, BitConverter.GetBytes(212f), 5);
         DeviceDataParser.ReadingEntry metric = DeviceDataParser.DequeueEntry();
         DeviceDataParser.ReadingEntry imperial = DeviceDataParser.DequeueEntry();
@@ -94,7 +94,7 @@ public class DeviceDataParserTests : IDisposable
         fields[2] = 255;
         byte[] packet = DeviceFile.Words(1, 2, 7, 0, 0, 23).Concat(new byte[6]).Concat(fields).ToArray();
         DeviceDataParser.ParseDetailedReading(packet, true);
-        DeviceDataParser.SetFahrenheitMode(true);
+        DeviceDataParser.SetImperialMode(true);
         DeviceDataParser.ParseDetailedReading(DeviceFile.Words(5, 6).Concat(packet.Skip(8)).ToArray(), false);
         DeviceDataParser.DetailedReading metric = DeviceDataParser.GetDetailReadings()[0];
         DeviceDataParser.DetailedReading imperial = DeviceDataParser.GetDetailReadings()[1];

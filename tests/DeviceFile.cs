@@ -26,7 +26,7 @@ sealed class DeviceFile : IDisposable
         DeviceDataParser.InvalidatePages();
         DeviceDataParser.ResetIdentity();
         DeviceDataParser.DeviceRecords.Clear();
-        DeviceDataParser.SetFahrenheitMode(false);
+        DeviceDataParser.SetImperialMode(false);
     }
 
     public void Append(params byte[][] frames)
