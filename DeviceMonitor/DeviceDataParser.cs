@@ -226,11 +226,9 @@ public sealed class DeviceDataParser
         item.IsVisible = entry.HasDetail;
         item.Name = entry.Subtitle;
 
-        NamedEntry bnVar;
-        foreach (var elem in DeviceDataParser.NameEntries)
+        foreach (NamedEntry existing in DeviceDataParser.NameEntries)
         {
-            bnVar = elem;
-            if (bnVar.Name == item.Name)
+            if (existing.Name == item.Name)
             {
                 return;
             }
@@ -244,10 +242,8 @@ public sealed class DeviceDataParser
 
     private static void AddShortReading(ShortReading reading)
     {
-        ShortReading existing;
-        foreach (var elem in DeviceDataParser.ShortReadings)
+        foreach (ShortReading existing in DeviceDataParser.ShortReadings)
         {
-            existing = elem;
             if (existing.IdHigh == reading.IdHigh)
             {
                 if (existing.IdLow == reading.IdLow)
@@ -266,10 +262,8 @@ public sealed class DeviceDataParser
 
     private static void AddDetailReading(DetailedReading reading)
     {
-        DetailedReading existing;
-        foreach (var elem in DeviceDataParser.DetailReadings)
+        foreach (DetailedReading existing in DeviceDataParser.DetailReadings)
         {
-            existing = elem;
             if (existing.PrimaryCode == reading.PrimaryCode)
             {
                 if (existing.SecondaryCode == reading.SecondaryCode)
@@ -318,8 +312,7 @@ public sealed class DeviceDataParser
     /// </summary>
     public static ReadingEntry DequeueEntry()
     {
-        ReadingEntry entry = DeviceDataParser.PendingEntries.Dequeue();
-        return entry;
+        return DeviceDataParser.PendingEntries.Dequeue();
     }
 
     /// <summary>
@@ -328,40 +321,33 @@ public sealed class DeviceDataParser
     /// </summary>
     public static void LoadDeviceRecords()
     {
-        string rp = Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments);
-        rp += Messages.aad(431731373);
-        string fp = rp;
-        var b = File.Exists(fp + Messages.aad(431731271));
-        if (b == true)
+        string path = Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments);
+        path += Messages.aad(431731373);
+        if (File.Exists(path + Messages.aad(431731271)))
         {
-            string[] lines = File.ReadAllLines(fp + Messages.aad(431731271));
-            string[] array = lines;
-            for (int i = 0; i < array.Length; i++)
+            string[] lines = File.ReadAllLines(path + Messages.aad(431731271));
+            for (int i = 0; i < lines.Length; i++)
             {
-                string line = array[i];
+                string line = lines[i];
                 // Lines containing the marker text are skipped, such as a header or comment line.
-                var b2 = line.Contains(Messages.aad(431731288));
-                if (b2 == false)
+                if (!line.Contains(Messages.aad(431731288)))
                 {
                     var item = new DeviceRecord();
                     var parts = line.Split(',');
                     // Lines with fewer than four comma-separated fields are ignored. A fifth
                     // field, when present, becomes the note. Any fields after that are ignored.
-                    var b3 = parts.Length >= 4;
-                    if (b3 == true)
+                    if (parts.Length >= 4)
                     {
                         item.Key = parts[0];
                         // An empty id field leaves the id at 0. A non-numeric one makes
                         // Convert.ToInt32 throw FormatException, which ends the load with only the
                         // earlier lines added.
-                        var b4 = parts[1].Length >= 1;
-                        if (b4 == true)
+                        if (parts[1].Length >= 1)
                         {
                             item.MajorId = Convert.ToInt32(parts[1]);
                         }
 
-                        var b5 = parts[2].Length >= 1;
-                        if (b5 == true)
+                        if (parts[2].Length >= 1)
                         {
                             item.MinorId = Convert.ToInt32(parts[2]);
                         }
@@ -528,10 +514,9 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.Yellow;
-                DeviceDataParser.RangePair range;
                 // MakeRange picks the first pair when UseImperial is set. The gauge therefore
                 // spans -40..250 in imperial mode and -40..120 otherwise.
-                range = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseImperial);
+                DeviceDataParser.RangePair range = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseImperial);
                 item.MaxRange = range.High;
                 item.MinRange = range.Low;
                 item.Format = Messages.aad(431731530);
@@ -550,8 +535,7 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.Orange;
-                DeviceDataParser.RangePair range2;
-                range2 = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseImperial);
+                DeviceDataParser.RangePair range2 = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseImperial);
                 item.MaxRange = range2.High;
                 item.MinRange = range2.Low;
                 item.Format = Messages.aad(431731530);
@@ -570,8 +554,7 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.OrangeRed;
-                DeviceDataParser.RangePair range3;
-                range3 = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseImperial);
+                DeviceDataParser.RangePair range3 = MakeRange(-40f, 250f, -40f, 120f, DeviceDataParser.UseImperial);
                 item.MaxRange = range3.High;
                 item.MinRange = range3.Low;
                 item.Format = Messages.aad(431731530);
@@ -876,9 +859,8 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.Olive;
-                DeviceDataParser.RangePair range4;
                 // Imperial mode uses a 0..20 range. Otherwise the range is 0..120.
-                range4 = MakeRange(0, 20, 0, 120, DeviceDataParser.UseImperial);
+                DeviceDataParser.RangePair range4 = MakeRange(0, 20, 0, 120, DeviceDataParser.UseImperial);
                 item.MaxRange = range4.High;
                 item.MinRange = range4.Low;
                 item.Format = Messages.aad(431731530);
@@ -915,8 +897,7 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.PapayaWhip;
-                DeviceDataParser.RangePair range5;
-                range5 = MakeRange(0, 30, 0, 120, DeviceDataParser.UseImperial);
+                DeviceDataParser.RangePair range5 = MakeRange(0, 30, 0, 120, DeviceDataParser.UseImperial);
                 item.MaxRange = range5.High;
                 item.MinRange = range5.Low;
                 item.Format = Messages.aad(431731530);
@@ -937,8 +918,7 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = false;
                 item.Color = Color.Transparent;
-                DeviceDataParser.RangePair range6;
-                range6 = MakeRange(0, 120, 0, 200, DeviceDataParser.UseImperial);
+                DeviceDataParser.RangePair range6 = MakeRange(0, 120, 0, 200, DeviceDataParser.UseImperial);
                 item.MaxRange = range6.High;
                 item.MinRange = range6.Low;
                 item.Format = Messages.aad(431731530);
@@ -1155,8 +1135,7 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.FromArgb(8186575);
-                DeviceDataParser.RangePair range7;
-                range7 = MakeRange(0, 120, 0, 200, DeviceDataParser.UseImperial);
+                DeviceDataParser.RangePair range7 = MakeRange(0, 120, 0, 200, DeviceDataParser.UseImperial);
                 item.MaxRange = range7.High;
                 item.MinRange = range7.Low;
                 item.Format = Messages.aad(431731530);
@@ -1402,9 +1381,8 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.FromArgb(10373935);
-                DeviceDataParser.RangePair range8;
                 // Unlike cases 7 to 9, the non-imperial range starts at 0 rather than -40.
-                range8 = MakeRange(-40f, 250f, 0f, 120f, DeviceDataParser.UseImperial);
+                DeviceDataParser.RangePair range8 = MakeRange(-40f, 250f, 0f, 120f, DeviceDataParser.UseImperial);
                 item.MaxRange = range8.High;
                 item.MinRange = range8.Low;
                 item.Format = Messages.aad(431731530);
@@ -1419,11 +1397,9 @@ public sealed class DeviceDataParser
                 // This command adds no entry of its own.
                 var whole = Encoding.ASCII.GetString(bytes);
                 var parts = whole.Split(new[] { Messages.aad(431734524) }, StringSplitOptions.None);
-                var num = parts.Count();
-                for (int x = 0; x < num; x++)
+                for (int x = 0; x < parts.Length; x++)
                 {
-                    var b = string.IsNullOrEmpty(parts[x]);
-                    if (b == false)
+                    if (!string.IsNullOrEmpty(parts[x]))
                     {
                         switch (x)
                         {
@@ -2057,9 +2033,8 @@ public sealed class DeviceDataParser
                 item.Kind = DeviceDataParser.EntryKinds.NumericKind;
                 item.HasDetail = true;
                 item.Color = Color.FromArgb(16557942);
-                DeviceDataParser.RangePair range9;
                 // Imperial mode uses a 0..2000 range. Otherwise the range is 0..1100.
-                range9 = MakeRange(0, 2000, 0, 1100, DeviceDataParser.UseImperial);
+                DeviceDataParser.RangePair range9 = MakeRange(0, 2000, 0, 1100, DeviceDataParser.UseImperial);
                 item.MaxRange = range9.High;
                 item.MinRange = range9.Low;
                 item.Format = Messages.aad(431731530);
@@ -2352,47 +2327,38 @@ public sealed class DeviceDataParser
         item.Timestamp = BitConverter.ToUInt32(bytes, 12);
         item.TertiaryKey = BitConverter.ToUInt32(bytes, 16);
         item.Kind = BitConverter.ToUInt32(bytes, 20);
-        bool b;
-        DeviceRecord record;
-        var b2 = false;
+        bool found = false;
         // The first record matching both ids wins. With no match, the label falls back to the
         // fixed unknown text below.
-        foreach (var elem in DeviceDataParser.DeviceRecords)
+        foreach (DeviceRecord record in DeviceDataParser.DeviceRecords)
         {
-            record = elem;
-            b = record.MajorId == item.IdHigh;
-            if (b == true)
+            if (record.MajorId == item.IdHigh)
             {
-                b = record.MinorId == item.IdLow;
-                if (b == true)
+                if (record.MinorId == item.IdLow)
                 {
                     item.Label = record.Key;
                     item.Note = record.Note;
-                    b2 = true;
+                    found = true;
                     break;
                 }
             }
         }
 
-        b = b2;
-        if (b == false)
+        if (!found)
         {
             item.Label = Messages.aad(431729270);
         }
 
         // The 0/0 id pair is labelled separately and overrides any lookup result.
-        b = item.IdHigh == 0;
-        if (b == true)
+        if (item.IdHigh == 0)
         {
-            b = item.IdLow == 0;
-            if (b == true)
+            if (item.IdLow == 0)
             {
                 item.Label = Messages.aad(431729153);
             }
         }
 
-        b = primary == true;
-        if (b == true)
+        if (primary)
         {
             item.Unit = Messages.aad(431729170);
         }
@@ -2402,22 +2368,19 @@ public sealed class DeviceDataParser
         }
 
         // Only kinds 0, 23 and 19 get a description. Any other kind leaves Description null.
-        b = item.Kind == 0;
-        if (b == true)
+        if (item.Kind == 0)
         {
             item.Description = Messages.aad(431729206);
         }
         else
         {
-            b = item.Kind == 23;
-            if (b == true)
+            if (item.Kind == 23)
             {
                 item.Description = Messages.aad(431729211);
             }
             else
             {
-                b = item.Kind == 19;
-                if (b == true)
+                if (item.Kind == 19)
                 {
                     item.Description = Messages.aad(431729623);
                 }
@@ -2459,7 +2422,6 @@ public sealed class DeviceDataParser
         item.CurrentText = Messages.aad(431729633);
         item.BatteryText = Messages.aad(431729633);
         item.TemperatureText = Messages.aad(431729633);
-        bool b;
         // The device fields start 30 bytes into the packet. Everything after that offset is
         // copied, and fields are read from data[0] to data[15], so the packet needs at least 46
         // bytes. A shorter packet throws here or at the first index past the end.
@@ -2468,18 +2430,15 @@ public sealed class DeviceDataParser
         // This is a little-endian 16-bit counter, low byte first. For example, data[0]=0x34 and
         // data[1]=0x12 give 0x1234, which is 4660.
         item.RawCounter = (data[1] << 8 | data[0]).ToString(Messages.aad(431731231));
-        b = IsValidByte(data[2]);
-        if (b == true)
+        if (IsValidByte(data[2]))
         {
             // The raw byte is scaled by 0.4. For example, 200 becomes 80.0.
             item.RainfallText = (data[2] * 0.4).ToString(Messages.aad(431731530)) + Messages.aad(431729655);
         }
 
-        b = IsValidByte(data[3]);
-        if (b == true)
+        if (IsValidByte(data[3]))
         {
-            b = DeviceDataParser.UseImperial == false;
-            if (b == true)
+            if (!DeviceDataParser.UseImperial)
             {
                 // The byte holds the value shifted by 40, so 0 means -40. For example, 65 gives
                 // 25. In imperial mode the same shifted value is converted, so 65 gives 25, which
@@ -2492,8 +2451,7 @@ public sealed class DeviceDataParser
             }
         }
 
-        b = DeviceDataParser.UseImperial == true;
-        if (b == true)
+        if (DeviceDataParser.UseImperial)
         {
             // These two bytes form a little-endian 16-bit value (data[4] is low, data[5] is high).
             // For example, 0xE8,0x03 gives 1000.
@@ -2504,18 +2462,15 @@ public sealed class DeviceDataParser
             item.PressureText = DeviceDataParser.ConvertSpeed(data[5] << 8 | data[4], false).ToString(Messages.aad(431731530)) + Messages.aad(431729561);
         }
 
-        b = IsValidByte(data[9]);
-        if (b == true)
+        if (IsValidByte(data[9]))
         {
             // The byte is in tenths. For example, 37 gives 3.7.
             item.UvIndexText = (data[9] * 0.1).ToString() + Messages.aad(431729582);
         }
 
-        b = IsValidByte(data[7]);
-        if (b == true)
+        if (IsValidByte(data[7]))
         {
-            b = DeviceDataParser.UseImperial == false;
-            if (b == true)
+            if (!DeviceDataParser.UseImperial)
             {
                 // In metric mode the byte is halved. For example, 15 gives 7.5.
                 item.GustText = (data[7] * 0.5).ToString(Messages.aad(431731530)) + Messages.aad(431729585);
@@ -2526,11 +2481,9 @@ public sealed class DeviceDataParser
             }
         }
 
-        b = IsValidByte(data[10]);
-        if (b == true)
+        if (IsValidByte(data[10]))
         {
-            b = DeviceDataParser.UseImperial == false;
-            if (b == true)
+            if (!DeviceDataParser.UseImperial)
             {
                 item.SolarText = (data[10] * 0.5).ToString(Messages.aad(431731530)) + Messages.aad(431729585);
             }
@@ -2540,18 +2493,15 @@ public sealed class DeviceDataParser
             }
         }
 
-        b = IsValidByte(data[6]);
-        if (b == true)
+        if (IsValidByte(data[6]))
         {
             // This uses the same 0.4 scale as data[2]. For example, 250 gives 100.0.
             item.HumidityText = (data[6] * 0.4).ToString(Messages.aad(431731530)) + Messages.aad(431729655);
         }
 
-        b = IsValidByte(data[8]);
-        if (b == true)
+        if (IsValidByte(data[8]))
         {
-            b = DeviceDataParser.UseImperial == false;
-            if (b == true)
+            if (!DeviceDataParser.UseImperial)
             {
                 // This uses the same -40 offset as data[3].
                 item.DewPointText = (data[8] - 40).ToString() + Messages.aad(431729662);
@@ -2562,17 +2512,14 @@ public sealed class DeviceDataParser
             }
         }
 
-        b = IsValidByte(data[11]);
-        if (b == true)
+        if (IsValidByte(data[11]))
         {
             item.SignalText = data[11].ToString();
         }
 
-        b = IsValidByte(data[12]);
-        if (b == true)
+        if (IsValidByte(data[12]))
         {
-            b = DeviceDataParser.UseImperial == false;
-            if (b == true)
+            if (!DeviceDataParser.UseImperial)
             {
                 item.WindSpeedText = (data[12]).ToString() + Messages.aad(431729585);
             }
@@ -2582,17 +2529,14 @@ public sealed class DeviceDataParser
             }
         }
 
-        b = IsValidByte(data[13]);
-        if (b == true)
+        if (IsValidByte(data[13]))
         {
             item.VoltageText = data[13].ToString();
         }
 
-        b = IsValidByte(data[14]);
-        if (b == true)
+        if (IsValidByte(data[14]))
         {
-            b = DeviceDataParser.UseImperial == false;
-            if (b == true)
+            if (!DeviceDataParser.UseImperial)
             {
                 item.CurrentText = (data[14]).ToString() + Messages.aad(431729662);
             }
@@ -2602,53 +2546,44 @@ public sealed class DeviceDataParser
             }
         }
 
-        b = IsValidByte(data[15]);
-        if (b == true)
+        if (IsValidByte(data[15]))
         {
             item.BatteryText = data[15].ToString();
         }
 
         // The lookup takes the first record whose MajorId and MinorId match the two codes. Later
         // duplicates in DeviceRecords are never used.
-        var b2 = false;
-        DeviceRecord record;
-        foreach (var elem in DeviceDataParser.DeviceRecords)
+        bool found = false;
+        foreach (DeviceRecord record in DeviceDataParser.DeviceRecords)
         {
-            record = elem;
-            b = record.MajorId == item.PrimaryCode;
-            if (b == true)
+            if (record.MajorId == item.PrimaryCode)
             {
-                b = record.MinorId == item.SecondaryCode;
-                if (b == true)
+                if (record.MinorId == item.SecondaryCode)
                 {
                     item.SummaryLabel = record.Key;
                     item.ExtraLabel = record.Note;
-                    b2 = true;
+                    found = true;
                     break;
                 }
             }
         }
 
-        b = b2;
-        if (b == false)
+        if (!found)
         {
             item.SummaryLabel = Messages.aad(431729270);
         }
 
         // A code pair of 0/0 gets its own label. This check runs after the lookup, so it overrides
         // any record that happens to list 0/0.
-        b = item.PrimaryCode == 0;
-        if (b == true)
+        if (item.PrimaryCode == 0)
         {
-            b = item.SecondaryCode == 0;
-            if (b == true)
+            if (item.SecondaryCode == 0)
             {
                 item.SummaryLabel = Messages.aad(431729153);
             }
         }
 
-        b = primary == true;
-        if (b == true)
+        if (primary)
         {
             item.DetailLabel = Messages.aad(431729170);
         }
@@ -2658,22 +2593,19 @@ public sealed class DeviceDataParser
         }
 
         // Only kinds 0, 23 and 19 have a note. Any other value leaves NoteLabel null.
-        b = item.SenaryCode == 0;
-        if (b == true)
+        if (item.SenaryCode == 0)
         {
             item.NoteLabel = Messages.aad(431729206);
         }
         else
         {
-            b = item.SenaryCode == 23;
-            if (b == true)
+            if (item.SenaryCode == 23)
             {
                 item.NoteLabel = Messages.aad(431729211);
             }
             else
             {
-                b = item.SenaryCode == 19;
-                if (b == true)
+                if (item.SenaryCode == 19)
                 {
                     item.NoteLabel = Messages.aad(431729623);
                 }
@@ -2691,17 +2623,7 @@ public sealed class DeviceDataParser
     /// </summary>
     public static bool IsValidByte(byte value)
     {
-        bool b;
-        if (value == 255)
-        {
-            b = false;
-        }
-        else
-        {
-            b = true;
-        }
-
-        return b;
+        return value != 255;
     }
 
     /// <summary>
@@ -2717,8 +2639,7 @@ public sealed class DeviceDataParser
                 // Here the packet needs at least 12 bytes for the uint16 at offset 10.
                 DeviceDataParser.FirstPage.Channel = bytes[1];
                 DeviceDataParser.FirstPage.Mode = bytes[2];
-                uint adjustment = 0;
-                adjustment = (uint)BitConverter.ToUInt16(bytes, 10);
+                uint adjustment = BitConverter.ToUInt16(bytes, 10);
                 // The 16-bit value is divided by 30. For example, 900 gives 30.
                 DeviceDataParser.FirstPage.PeriodSeconds = (float)adjustment / 30;
                 DeviceDataParser.FirstPage.IsValid = true;
@@ -2781,33 +2702,30 @@ public sealed class DeviceDataParser
         double value;
         for (i = 0; i < 6; i++)
         {
-            var b = BitConverter.ToUInt32(bytes, 1 + (i * 4));
+            uint raw = BitConverter.ToUInt32(bytes, 1 + (i * 4));
             // Each raw value counts 1/256 s. For example, 7680 gives 30 s.
-            value = (double)b / 256;
+            value = (double)raw / 256;
             tot += value;
-            var time = TimeSpan.FromSeconds(value);
-            item.Durations[i] = time;
+            item.Durations[i] = TimeSpan.FromSeconds(value);
         }
 
         for (i = 0; i < 6; i++)
         {
-            var k = item.Durations[i].TotalSeconds;
+            double seconds = item.Durations[i].TotalSeconds;
             // Each value is that duration's share of the total, in percent. For example, 30 s out
             // of 120 s gives 25. If all six durations are zero, every value is 0/0, which is NaN.
-            item.Values[i] = (float)DeviceDataParser.ComputePercent(tot, k);
+            item.Values[i] = (float)DeviceDataParser.ComputePercent(tot, seconds);
             item.Labels[i] = labels[i];
         }
 
-        var result = item;
-        return result;
+        return item;
     }
 
     public static double ComputePercent(double totValue, double itemValue)
     {
         // For example, itemValue 30 and totValue 120 give 25. A zero total gives NaN or Infinity,
         // because this is floating-point division.
-        var result = (itemValue / totValue) * 100;
-        return result;
+        return (itemValue / totValue) * 100;
     }
 
     /// <summary>
@@ -2817,7 +2735,6 @@ public sealed class DeviceDataParser
     /// </summary>
     public static float UpdateTracker(float value, DeviceDataParser.MinMaxTracker tracker)
     {
-        float result;
         // An unchanged input advances the shared smoothing three times in one call: twice here and
         // once more in the <= branch below.
         if (value == tracker.LastInput)
@@ -2836,8 +2753,7 @@ public sealed class DeviceDataParser
         }
 
         tracker.LastInput = value;
-        result = (tracker.HighValue + tracker.LowValue) / 2;
-        return result;
+        return (tracker.HighValue + tracker.LowValue) / 2;
     }
 
     /// <summary>
@@ -2848,9 +2764,7 @@ public sealed class DeviceDataParser
     {
         tracker.SmoothedValue = tracker.SmoothedValue - (tracker.SmoothedValue / 4);
         tracker.SmoothedValue = tracker.SmoothedValue + (value / 4);
-        var g = tracker.SmoothedValue;
-        var result = g;
-        return result;
+        return tracker.SmoothedValue;
     }
 
     public static float ConvertTemperature(float value, bool toImperial)
@@ -2866,8 +2780,7 @@ public sealed class DeviceDataParser
             d = (value - 32) / 1.8f;
         }
 
-        var result = d;
-        return result;
+        return d;
     }
 
     public static float ConvertPressure(float value, bool toImperial)
@@ -2882,8 +2795,7 @@ public sealed class DeviceDataParser
             d = value * 6.89476f;
         }
 
-        var result = d;
-        return result;
+        return d;
     }
 
     public static float ConvertDistance(float value, bool toImperial)
@@ -2898,8 +2810,7 @@ public sealed class DeviceDataParser
             d = value * 1.3558179f;
         }
 
-        var result = d;
-        return result;
+        return d;
     }
 
     public static float ConvertSpeed(float value, bool toImperial)
@@ -2915,8 +2826,7 @@ public sealed class DeviceDataParser
             d = value * 1.60934f;
         }
 
-        var result = d;
-        return result;
+        return d;
     }
 
     public static float ConvertVolume(float value, bool toImperial)
@@ -2931,8 +2841,7 @@ public sealed class DeviceDataParser
             d = value / 0.264172f;
         }
 
-        var result = d;
-        return result;
+        return d;
     }
 
     /// <summary>
@@ -2972,7 +2881,6 @@ public sealed class DeviceDataParser
     public static DeviceDataParser.RangePair MakeRange(float x1, float x2, float y1, float y2, bool useFirst)
     {
         var item = new DeviceDataParser.RangePair();
-        DeviceDataParser.RangePair result;
         if (useFirst == true)
         {
             item.High = x2;
@@ -2984,8 +2892,7 @@ public sealed class DeviceDataParser
             item.Low = y1;
         }
 
-        result = item;
-        return result;
+        return item;
     }
 
     public static void SetIdentity(byte[] bytes, int length)
