@@ -15,11 +15,11 @@ sealed class InfoDialog : System.Windows.Forms.Form
 
 	public string GetAssemblyTitle()
 	{
-		object[] when = System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(System.Reflection.AssemblyTitleAttribute), false);
+		object[] attributes = System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(System.Reflection.AssemblyTitleAttribute), false);
 		string result;
-		if (0 < when.Length)
+		if (0 < attributes.Length)
 		{
-			System.Reflection.AssemblyTitleAttribute titleAttribute = (System.Reflection.AssemblyTitleAttribute)when[0];
+			System.Reflection.AssemblyTitleAttribute titleAttribute = (System.Reflection.AssemblyTitleAttribute)attributes[0];
 			if (titleAttribute.Title != "")
 				result = titleAttribute.Title;
 			else
@@ -34,51 +34,50 @@ sealed class InfoDialog : System.Windows.Forms.Form
 
 	public string GetVersion()
 	{
-		string result = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
-		return result;
+		return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
 	}
 
 	public string GetDescription()
 	{
-		object[] when = System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(System.Reflection.AssemblyDescriptionAttribute), false);
+		object[] attributes = System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(System.Reflection.AssemblyDescriptionAttribute), false);
 		string result;
-		if (0 == when.Length)
+		if (0 == attributes.Length)
 			result = "";
 		else
-			result = ((System.Reflection.AssemblyDescriptionAttribute)when[0]).Description;
+			result = ((System.Reflection.AssemblyDescriptionAttribute)attributes[0]).Description;
 		return result;
 	}
 
 	public string GetProduct()
 	{
-		object[] when = System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(System.Reflection.AssemblyProductAttribute), false);
+		object[] attributes = System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(System.Reflection.AssemblyProductAttribute), false);
 		string result;
-		if (0 == when.Length)
+		if (0 == attributes.Length)
 			result = "";
 		else
-			result = ((System.Reflection.AssemblyProductAttribute)when[0]).Product;
+			result = ((System.Reflection.AssemblyProductAttribute)attributes[0]).Product;
 		return result;
 	}
 
 	public string GetCopyright()
 	{
-		object[] when = System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(System.Reflection.AssemblyCopyrightAttribute), false);
+		object[] attributes = System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(System.Reflection.AssemblyCopyrightAttribute), false);
 		string result;
-		if (0 == when.Length)
+		if (0 == attributes.Length)
 			result = "";
 		else
-			result = ((System.Reflection.AssemblyCopyrightAttribute)when[0]).Copyright;
+			result = ((System.Reflection.AssemblyCopyrightAttribute)attributes[0]).Copyright;
 		return result;
 	}
 
 	public string GetCompany()
 	{
-		object[] when = System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(System.Reflection.AssemblyCompanyAttribute), false);
+		object[] attributes = System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttributes(typeof(System.Reflection.AssemblyCompanyAttribute), false);
 		string result;
-		if (0 == when.Length)
+		if (0 == attributes.Length)
 			result = "";
 		else
-			result = ((System.Reflection.AssemblyCompanyAttribute)when[0]).Company;
+			result = ((System.Reflection.AssemblyCompanyAttribute)attributes[0]).Company;
 		return result;
 	}
 

@@ -11,7 +11,7 @@ internal sealed partial class OverlappedWatcher : IDisposable
 {
     private readonly IntPtr mFile;
     private NativeOverlapped mOverlap;
-    private readonly IntPtr mBuffer;
+    private readonly IntPtr mOverlapBuffer;
     private readonly IntPtr mDataBuffer;
     private readonly IntPtr mManualResetEvent;
     private volatile bool mStopThread;
@@ -22,7 +22,7 @@ internal sealed partial class OverlappedWatcher : IDisposable
     public OverlappedWatcher(IntPtr file)
     {
         mFile = file;
-        mBuffer = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NativeOverlapped)));
+        mOverlapBuffer = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NativeOverlapped)));
         mDataBuffer = Marshal.AllocHGlobal(GetBufferSize());
         mOverlap.EventHandle = NativeMethods.CreateEvent(IntPtr.Zero, true, false, null);
         mManualResetEvent = NativeMethods.CreateEvent(IntPtr.Zero, true, false, null);
@@ -63,7 +63,7 @@ internal sealed partial class OverlappedWatcher : IDisposable
         NativeMethods.SetEvent(mManualResetEvent);
         mThread.Join();
         NativeMethods.CancelIo(mFile);
-        Marshal.FreeHGlobal(mBuffer);
+        Marshal.FreeHGlobal(mOverlapBuffer);
         Marshal.FreeHGlobal(mDataBuffer);
         NativeMethods.CloseHandle(mOverlap.EventHandle);
         NativeMethods.CloseHandle(mManualResetEvent);

@@ -14,9 +14,9 @@ internal sealed partial class OverlappedWatcher : IDisposable
         const int ErrorDeviceNotConnected = 1167;
 
         // The OVERLAPPED structure is copied into unmanaged memory once, before the loop. ReadFile
-        // and GetOverlappedResult both receive this same pointer, so mBuffer must stay allocated
-        // and unchanged while a read is pending.
-        Marshal.StructureToPtr(mOverlap, mBuffer, false);
+        // and GetOverlappedResult both receive this same pointer, so mOverlapBuffer must stay
+        // allocated and unchanged while a read is pending.
+        Marshal.StructureToPtr(mOverlap, mOverlapBuffer, false);
 
         // The ManualResetEvent handle wraps a Windows synchronization event.
         // WaitObject is an array of event objects -- the overlap event + ManualResetEvent for exiting.
@@ -37,7 +37,7 @@ internal sealed partial class OverlappedWatcher : IDisposable
                     mDataBuffer,
                     GetBufferSize(),
                     ref BytesReturned,
-                    mBuffer
+                    mOverlapBuffer
                     );
 
                 if (!Result)
@@ -60,7 +60,7 @@ internal sealed partial class OverlappedWatcher : IDisposable
                                     Result = NativeMethods.GetOverlappedResult
                                          (
                                          mFile,
-                                         mBuffer,
+                                         mOverlapBuffer,
                                          ref BytesReturned,
                                          false
                                          );

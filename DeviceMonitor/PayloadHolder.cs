@@ -4,14 +4,13 @@
 sealed class PayloadHolder
 {
 	private RecordBuffer payload;
-	public PayloadHolder(RecordBuffer Message)
+	public PayloadHolder(RecordBuffer record)
 	{
-		SetPayload(Message);
+		SetPayload(record);
 	}
 	public RecordBuffer GetPayload()
 	{
-		RecordBuffer result = payload;
-		return result;
+		return payload;
 	}
 	private void SetPayload(RecordBuffer value)
 	{
