@@ -25,8 +25,8 @@ public sealed partial class ChartForm : Form {
     private TableLayoutPanel SeriesLayout;
     private ListView SeriesList;
     private TableLayoutPanel SeriesButtonsLayout;
-    private Button SeriesRightButton;
-    private Button SeriesLeftButton;
+    private Button SeriesUncheckAllButton;
+    private Button SeriesCheckAllButton;
     private Label CountLabel;
     private ColorSlider.ColorSlider CountSlider;
     private TabPage SettingsPage;
@@ -36,8 +36,8 @@ public sealed partial class ChartForm : Form {
     private SplitContainer LogSplit;
     private TableLayoutPanel LogLayout;
     private TableLayoutPanel LogButtonsLayout;
-    private Button LogLeftButton;
-    private Button LogRightButton;
+    private Button LogReadButton;
+    private Button LogClearButton;
     private ListView LogList;
     private ColumnHeader LogColumn1;
     private ColumnHeader LogColumn2;
@@ -98,12 +98,12 @@ public sealed partial class ChartForm : Form {
     private ToolStripStatusLabel StatusWarningLabel;
     private MenuStrip AppMenu;
     private ToolStripMenuItem FileMenu;
-    private ToolStripMenuItem FileFirstMenuItem;
-    private ToolStripMenuItem FileSecondMenuItem;
+    private ToolStripMenuItem FirmwareUpdateMenuItem;
+    private ToolStripMenuItem ExitMenuItem;
     private ToolStripMenuItem ViewMenu;
     private ToolStripMenuItem ModeMenu;
-    private ToolStripMenuItem ModeFirstMenuItem;
-    private ToolStripMenuItem ModeSecondMenuItem;
+    private ToolStripMenuItem MetricMenuItem;
+    private ToolStripMenuItem ImperialMenuItem;
     private ToolStripMenuItem ToolsMenuItem;
     private ToolStripMenuItem HelpMenuItem;
     private TableLayoutPanel MainLayout;

@@ -37,8 +37,8 @@ public sealed partial class ChartForm : Form {
         this.SeriesLayout = new TableLayoutPanel();
         this.SeriesList = new ListView();
         this.SeriesButtonsLayout = new TableLayoutPanel();
-        this.SeriesRightButton = new Button();
-        this.SeriesLeftButton = new Button();
+        this.SeriesUncheckAllButton = new Button();
+        this.SeriesCheckAllButton = new Button();
         this.CountLabel = new Label();
         this.CountSlider = new ColorSlider.ColorSlider();
         this.SettingsPage = new TabPage();
@@ -48,8 +48,8 @@ public sealed partial class ChartForm : Form {
         this.LogSplit = new SplitContainer();
         this.LogLayout = new TableLayoutPanel();
         this.LogButtonsLayout = new TableLayoutPanel();
-        this.LogLeftButton = new Button();
-        this.LogRightButton = new Button();
+        this.LogReadButton = new Button();
+        this.LogClearButton = new Button();
         this.LogList = new ListView();
         this.LogColumn1 = new ColumnHeader();
         this.LogColumn2 = new ColumnHeader();
@@ -110,12 +110,12 @@ public sealed partial class ChartForm : Form {
         this.StatusWarningLabel = new ToolStripStatusLabel();
         this.AppMenu = new MenuStrip();
         this.FileMenu = new ToolStripMenuItem();
-        this.FileFirstMenuItem = new ToolStripMenuItem();
-        this.FileSecondMenuItem = new ToolStripMenuItem();
+        this.FirmwareUpdateMenuItem = new ToolStripMenuItem();
+        this.ExitMenuItem = new ToolStripMenuItem();
         this.ViewMenu = new ToolStripMenuItem();
         this.ModeMenu = new ToolStripMenuItem();
-        this.ModeFirstMenuItem = new ToolStripMenuItem();
-        this.ModeSecondMenuItem = new ToolStripMenuItem();
+        this.MetricMenuItem = new ToolStripMenuItem();
+        this.ImperialMenuItem = new ToolStripMenuItem();
         this.ToolsMenuItem = new ToolStripMenuItem();
         this.HelpMenuItem = new ToolStripMenuItem();
         this.MainLayout = new TableLayoutPanel();
@@ -1655,8 +1655,8 @@ public sealed partial class ChartForm : Form {
         this.SeriesButtonsLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.75528F));
         this.SeriesButtonsLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 33.33333F));
         this.SeriesButtonsLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 20F));
-        this.SeriesButtonsLayout.Controls.Add(this.SeriesRightButton, 0, 0);
-        this.SeriesButtonsLayout.Controls.Add(this.SeriesLeftButton, 0, 0);
+        this.SeriesButtonsLayout.Controls.Add(this.SeriesUncheckAllButton, 0, 0);
+        this.SeriesButtonsLayout.Controls.Add(this.SeriesCheckAllButton, 0, 0);
         this.SeriesButtonsLayout.Dock = DockStyle.Fill;
         this.SeriesButtonsLayout.Location = new System.Drawing.Point(3, 427);
         this.SeriesButtonsLayout.Name = Messages.GetString(431720734);
@@ -1665,29 +1665,29 @@ public sealed partial class ChartForm : Form {
         this.SeriesButtonsLayout.Size = new System.Drawing.Size(260, 33);
         this.SeriesButtonsLayout.TabIndex = 0;
         //
-        // SeriesRightButton
+        // SeriesUncheckAllButton
         //
-        this.SeriesRightButton.BackColor = System.Drawing.SystemColors.ControlDark;
-        this.SeriesRightButton.Dock = DockStyle.Top;
-        this.SeriesRightButton.Location = new System.Drawing.Point(131, 3);
-        this.SeriesRightButton.Name = Messages.GetString(431720757);
-        this.SeriesRightButton.Size = new System.Drawing.Size(126, 23);
-        this.SeriesRightButton.TabIndex = 2;
-        this.SeriesRightButton.Text = Messages.GetString(431721159);
-        this.SeriesRightButton.UseVisualStyleBackColor = false;
-        this.SeriesRightButton.Click += new System.EventHandler(this.SeriesRightButton_Click);
+        this.SeriesUncheckAllButton.BackColor = System.Drawing.SystemColors.ControlDark;
+        this.SeriesUncheckAllButton.Dock = DockStyle.Top;
+        this.SeriesUncheckAllButton.Location = new System.Drawing.Point(131, 3);
+        this.SeriesUncheckAllButton.Name = Messages.GetString(431720757);
+        this.SeriesUncheckAllButton.Size = new System.Drawing.Size(126, 23);
+        this.SeriesUncheckAllButton.TabIndex = 2;
+        this.SeriesUncheckAllButton.Text = Messages.GetString(431721159);
+        this.SeriesUncheckAllButton.UseVisualStyleBackColor = false;
+        this.SeriesUncheckAllButton.Click += new System.EventHandler(this.SeriesUncheckAllButton_Click);
         //
-        // SeriesLeftButton
+        // SeriesCheckAllButton
         //
-        this.SeriesLeftButton.BackColor = System.Drawing.SystemColors.ControlDark;
-        this.SeriesLeftButton.Dock = DockStyle.Top;
-        this.SeriesLeftButton.Location = new System.Drawing.Point(3, 3);
-        this.SeriesLeftButton.Name = Messages.GetString(431721162);
-        this.SeriesLeftButton.Size = new System.Drawing.Size(122, 23);
-        this.SeriesLeftButton.TabIndex = 1;
-        this.SeriesLeftButton.Text = Messages.GetString(431721180);
-        this.SeriesLeftButton.UseVisualStyleBackColor = false;
-        this.SeriesLeftButton.Click += new System.EventHandler(this.SeriesLeftButton_Click);
+        this.SeriesCheckAllButton.BackColor = System.Drawing.SystemColors.ControlDark;
+        this.SeriesCheckAllButton.Dock = DockStyle.Top;
+        this.SeriesCheckAllButton.Location = new System.Drawing.Point(3, 3);
+        this.SeriesCheckAllButton.Name = Messages.GetString(431721162);
+        this.SeriesCheckAllButton.Size = new System.Drawing.Size(122, 23);
+        this.SeriesCheckAllButton.TabIndex = 1;
+        this.SeriesCheckAllButton.Text = Messages.GetString(431721180);
+        this.SeriesCheckAllButton.UseVisualStyleBackColor = false;
+        this.SeriesCheckAllButton.Click += new System.EventHandler(this.SeriesCheckAllButton_Click);
         //
         // CountLabel
         //
@@ -1829,8 +1829,8 @@ public sealed partial class ChartForm : Form {
         this.LogButtonsLayout.ColumnCount = 2;
         this.LogButtonsLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
         this.LogButtonsLayout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
-        this.LogButtonsLayout.Controls.Add(this.LogLeftButton, 0, 0);
-        this.LogButtonsLayout.Controls.Add(this.LogRightButton, 1, 0);
+        this.LogButtonsLayout.Controls.Add(this.LogReadButton, 0, 0);
+        this.LogButtonsLayout.Controls.Add(this.LogClearButton, 1, 0);
         this.LogButtonsLayout.Dock = DockStyle.Fill;
         this.LogButtonsLayout.Location = new System.Drawing.Point(3, 545);
         this.LogButtonsLayout.Name = Messages.GetString(431721422);
@@ -1839,29 +1839,29 @@ public sealed partial class ChartForm : Form {
         this.LogButtonsLayout.Size = new System.Drawing.Size(668, 34);
         this.LogButtonsLayout.TabIndex = 1;
         //
-        // LogLeftButton
+        // LogReadButton
         //
-        this.LogLeftButton.BackColor = System.Drawing.SystemColors.ControlDark;
-        this.LogLeftButton.ForeColor = System.Drawing.Color.Black;
-        this.LogLeftButton.Location = new System.Drawing.Point(3, 3);
-        this.LogLeftButton.Name = Messages.GetString(431721445);
-        this.LogLeftButton.Size = new System.Drawing.Size(196, 28);
-        this.LogLeftButton.TabIndex = 2;
-        this.LogLeftButton.Text = Messages.GetString(431721464);
-        this.LogLeftButton.UseVisualStyleBackColor = false;
-        this.LogLeftButton.Click += new System.EventHandler(this.LogLeftButton_Click);
+        this.LogReadButton.BackColor = System.Drawing.SystemColors.ControlDark;
+        this.LogReadButton.ForeColor = System.Drawing.Color.Black;
+        this.LogReadButton.Location = new System.Drawing.Point(3, 3);
+        this.LogReadButton.Name = Messages.GetString(431721445);
+        this.LogReadButton.Size = new System.Drawing.Size(196, 28);
+        this.LogReadButton.TabIndex = 2;
+        this.LogReadButton.Text = Messages.GetString(431721464);
+        this.LogReadButton.UseVisualStyleBackColor = false;
+        this.LogReadButton.Click += new System.EventHandler(this.LogReadButton_Click);
         //
-        // LogRightButton
+        // LogClearButton
         //
-        this.LogRightButton.BackColor = System.Drawing.SystemColors.ControlDark;
-        this.LogRightButton.ForeColor = System.Drawing.Color.Black;
-        this.LogRightButton.Location = new System.Drawing.Point(337, 3);
-        this.LogRightButton.Name = Messages.GetString(431721375);
-        this.LogRightButton.Size = new System.Drawing.Size(196, 28);
-        this.LogRightButton.TabIndex = 1;
-        this.LogRightButton.Text = Messages.GetString(431721384);
-        this.LogRightButton.UseVisualStyleBackColor = false;
-        this.LogRightButton.Click += new System.EventHandler(this.LogRightButton_Click);
+        this.LogClearButton.BackColor = System.Drawing.SystemColors.ControlDark;
+        this.LogClearButton.ForeColor = System.Drawing.Color.Black;
+        this.LogClearButton.Location = new System.Drawing.Point(337, 3);
+        this.LogClearButton.Name = Messages.GetString(431721375);
+        this.LogClearButton.Size = new System.Drawing.Size(196, 28);
+        this.LogClearButton.TabIndex = 1;
+        this.LogClearButton.Text = Messages.GetString(431721384);
+        this.LogClearButton.UseVisualStyleBackColor = false;
+        this.LogClearButton.Click += new System.EventHandler(this.LogClearButton_Click);
         //
         // LogList
         //
@@ -2791,25 +2791,25 @@ public sealed partial class ChartForm : Form {
         // FileMenu
         //
         this.FileMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-        this.FileFirstMenuItem,
-        this.FileSecondMenuItem});
+        this.FirmwareUpdateMenuItem,
+        this.ExitMenuItem});
         this.FileMenu.Name = Messages.GetString(431748587);
         this.FileMenu.Size = new System.Drawing.Size(51, 20);
         this.FileMenu.Text = Messages.GetString(431748491);
         //
-        // FileFirstMenuItem
+        // FirmwareUpdateMenuItem
         //
-        this.FileFirstMenuItem.Name = Messages.GetString(431748510);
-        this.FileFirstMenuItem.Size = new System.Drawing.Size(165, 22);
-        this.FileFirstMenuItem.Text = Messages.GetString(431748536);
-        this.FileFirstMenuItem.Click += new System.EventHandler(this.FileFirstMenuItem_Click);
+        this.FirmwareUpdateMenuItem.Name = Messages.GetString(431748510);
+        this.FirmwareUpdateMenuItem.Size = new System.Drawing.Size(165, 22);
+        this.FirmwareUpdateMenuItem.Text = Messages.GetString(431748536);
+        this.FirmwareUpdateMenuItem.Click += new System.EventHandler(this.FirmwareUpdateMenuItem_Click);
         //
-        // FileSecondMenuItem
+        // ExitMenuItem
         //
-        this.FileSecondMenuItem.Name = Messages.GetString(431748434);
-        this.FileSecondMenuItem.Size = new System.Drawing.Size(165, 22);
-        this.FileSecondMenuItem.Text = Messages.GetString(431748473);
-        this.FileSecondMenuItem.Click += new System.EventHandler(this.FileSecondMenuItem_Click);
+        this.ExitMenuItem.Name = Messages.GetString(431748434);
+        this.ExitMenuItem.Size = new System.Drawing.Size(165, 22);
+        this.ExitMenuItem.Text = Messages.GetString(431748473);
+        this.ExitMenuItem.Click += new System.EventHandler(this.ExitMenuItem_Click);
         //
         // ViewMenu
         //
@@ -2822,29 +2822,29 @@ public sealed partial class ChartForm : Form {
         // ModeMenu
         //
         this.ModeMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-        this.ModeFirstMenuItem,
-        this.ModeSecondMenuItem});
+        this.MetricMenuItem,
+        this.ImperialMenuItem});
         this.ModeMenu.Name = Messages.GetString(431748800);
         this.ModeMenu.Size = new System.Drawing.Size(130, 22);
         this.ModeMenu.Text = Messages.GetString(431748845);
         //
-        // ModeFirstMenuItem
+        // MetricMenuItem
         //
-        this.ModeFirstMenuItem.Checked = true;
-        this.ModeFirstMenuItem.CheckOnClick = true;
-        this.ModeFirstMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
-        this.ModeFirstMenuItem.Name = Messages.GetString(431748858);
-        this.ModeFirstMenuItem.Size = new System.Drawing.Size(112, 22);
-        this.ModeFirstMenuItem.Text = Messages.GetString(431748767);
-        this.ModeFirstMenuItem.CheckedChanged += new System.EventHandler(this.ModeFirstMenuItem_CheckedChanged);
+        this.MetricMenuItem.Checked = true;
+        this.MetricMenuItem.CheckOnClick = true;
+        this.MetricMenuItem.CheckState = System.Windows.Forms.CheckState.Checked;
+        this.MetricMenuItem.Name = Messages.GetString(431748858);
+        this.MetricMenuItem.Size = new System.Drawing.Size(112, 22);
+        this.MetricMenuItem.Text = Messages.GetString(431748767);
+        this.MetricMenuItem.CheckedChanged += new System.EventHandler(this.MetricMenuItem_CheckedChanged);
         //
-        // ModeSecondMenuItem
+        // ImperialMenuItem
         //
-        this.ModeSecondMenuItem.CheckOnClick = true;
-        this.ModeSecondMenuItem.Name = Messages.GetString(431748768);
-        this.ModeSecondMenuItem.Size = new System.Drawing.Size(112, 22);
-        this.ModeSecondMenuItem.Text = Messages.GetString(431748674);
-        this.ModeSecondMenuItem.CheckStateChanged += new System.EventHandler(this.ModeSecondMenuItem_CheckStateChanged);
+        this.ImperialMenuItem.CheckOnClick = true;
+        this.ImperialMenuItem.Name = Messages.GetString(431748768);
+        this.ImperialMenuItem.Size = new System.Drawing.Size(112, 22);
+        this.ImperialMenuItem.Text = Messages.GetString(431748674);
+        this.ImperialMenuItem.CheckStateChanged += new System.EventHandler(this.ImperialMenuItem_CheckStateChanged);
         //
         // ToolsMenuItem
         //

@@ -246,31 +246,31 @@ public sealed partial class ChartForm : Form {
     private void ChartLayout_Paint(object sender, PaintEventArgs e) {
     }
 
-    private void SeriesLeftButton_Click(object sender, EventArgs e) {
+    private void SeriesCheckAllButton_Click(object sender, EventArgs e) {
         foreach (ListViewItem item in SeriesList.Items) {
             item.Checked = true;
         }
         RefreshChart();
     }
 
-    private void SeriesRightButton_Click(object sender, EventArgs e) {
+    private void SeriesUncheckAllButton_Click(object sender, EventArgs e) {
         foreach (ListViewItem item in SeriesList.Items) {
             item.Checked = false;
         }
         RefreshChart();
     }
 
-    private void ModeFirstMenuItem_CheckedChanged(object sender, EventArgs e) {
-        ModeSecondMenuItem.Checked = !ModeFirstMenuItem.Checked;
-        DeviceDataParser.SetImperialMode(ModeSecondMenuItem.Checked);
+    private void MetricMenuItem_CheckedChanged(object sender, EventArgs e) {
+        ImperialMenuItem.Checked = !MetricMenuItem.Checked;
+        DeviceDataParser.SetImperialMode(ImperialMenuItem.Checked);
     }
 
-    private void ModeSecondMenuItem_CheckStateChanged(object sender, EventArgs e) {
-        ModeFirstMenuItem.Checked = !ModeSecondMenuItem.Checked;
-        DeviceDataParser.SetImperialMode(ModeSecondMenuItem.Checked);
+    private void ImperialMenuItem_CheckStateChanged(object sender, EventArgs e) {
+        MetricMenuItem.Checked = !ImperialMenuItem.Checked;
+        DeviceDataParser.SetImperialMode(ImperialMenuItem.Checked);
     }
 
-    private void LogLeftButton_Click(object sender, EventArgs e) {
+    private void LogReadButton_Click(object sender, EventArgs e) {
         LogList.Items.Clear();
         foreach (DeviceDataParser.ShortReading reading in DeviceDataParser.GetShortReadings()) {
             ListViewItem item = new ListViewItem(reading.Label);
@@ -285,7 +285,7 @@ public sealed partial class ChartForm : Form {
         }
     }
 
-    private void LogRightButton_Click(object sender, EventArgs e) {
+    private void LogClearButton_Click(object sender, EventArgs e) {
         DeviceDataParser.ClearShortReadings();
         LogList.Items.Clear();
         LogDetailsBox.Clear();
@@ -379,13 +379,13 @@ public sealed partial class ChartForm : Form {
         ResultsChart.Invalidate();
     }
 
-    private void FileFirstMenuItem_Click(object sender, EventArgs e) {
+    private void FirmwareUpdateMenuItem_Click(object sender, EventArgs e) {
         using (ProgressDialog dialog = new ProgressDialog()) {
             dialog.ShowDialog(this);
         }
     }
 
-    private void FileSecondMenuItem_Click(object sender, EventArgs e) {
+    private void ExitMenuItem_Click(object sender, EventArgs e) {
         Close();
     }
 

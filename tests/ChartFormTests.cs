@@ -106,10 +106,10 @@ public class ChartFormTests
             UltraChart chart = Ui.Get<UltraChart>(form, "Chart");
             Assert.True(Ui.Pump(() => series.Items.Count == 2));
             ShowPage(form, "ChartPage");
-            Ui.Get<Button>(form, "SeriesLeftButton").PerformClick();
+            Ui.Get<Button>(form, "SeriesCheckAllButton").PerformClick();
             Assert.Equal(new[] { Messages.GetString(431731320), Temperature }, chart.Series.Cast<NumericSeries>().Select(s => s.Label));
             Assert.Equal(1234d, ((NumericSeries)chart.Series[0]).Points.Last().Value);
-            Ui.Get<Button>(form, "SeriesRightButton").PerformClick();
+            Ui.Get<Button>(form, "SeriesUncheckAllButton").PerformClick();
             Assert.Empty(chart.Series);
 
             ColorSlider.ColorSlider count = Ui.Get<ColorSlider.ColorSlider>(form, "CountSlider");
@@ -137,14 +137,14 @@ public class ChartFormTests
             Assert.Equal(Messages.GetString(431731598), temperature().Category);
             Assert.Equal(Metric(100f), temperature().GetValue(grid.SelectedObject));
 
-            Ui.Get<ToolStripMenuItem>(form, "ModeSecondMenuItem").PerformClick();
-            Assert.False(Ui.Get<ToolStripMenuItem>(form, "ModeFirstMenuItem").Checked);
+            Ui.Get<ToolStripMenuItem>(form, "ImperialMenuItem").PerformClick();
+            Assert.False(Ui.Get<ToolStripMenuItem>(form, "MetricMenuItem").Checked);
             device.Append(DeviceFile.Reading(7, 230f));
             Assert.True(Ui.Pump(() => Metric(230f).Equals(temperature().GetValue(grid.SelectedObject))));
             Assert.StartsWith(TemperatureTitle + Environment.NewLine + Metric(230f) + " " + Messages.GetString(431731941), DialText(Ui.Get<UltraGauge>(form, "CenterDialGauge")));
 
-            Ui.Get<ToolStripMenuItem>(form, "ModeFirstMenuItem").PerformClick();
-            Assert.False(Ui.Get<ToolStripMenuItem>(form, "ModeSecondMenuItem").Checked);
+            Ui.Get<ToolStripMenuItem>(form, "MetricMenuItem").PerformClick();
+            Assert.False(Ui.Get<ToolStripMenuItem>(form, "ImperialMenuItem").Checked);
             Assert.False(DeviceDataParser.UseImperial);
         }
     }
@@ -161,13 +161,13 @@ public class ChartFormTests
                 Assert.True(Ui.Pump(() => DeviceDataParser.GetShortReadings().Count == 2));
                 ListView log = Ui.Get<ListView>(form, "LogList");
                 ShowPage(form, "LogPage");
-                Ui.Get<Button>(form, "LogLeftButton").PerformClick();
+                Ui.Get<Button>(form, "LogReadButton").PerformClick();
                 Assert.Equal(new[] { "first", Messages.GetString(431729270) }, log.Items.Cast<ListViewItem>().Select(i => i.Text));
                 Assert.Equal(new[] { "first", "1", "2", Messages.GetString(431729170), Messages.GetString(431729211), "5", "note one" }, log.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
                 log.Items[0].Selected = true;
                 Assert.Equal("note one" + Environment.NewLine + Messages.GetString(431729211), Ui.Get<RichTextBox>(form, "LogDetailsBox").Text.Replace("\n", Environment.NewLine));
 
-                Ui.Get<Button>(form, "LogRightButton").PerformClick();
+                Ui.Get<Button>(form, "LogClearButton").PerformClick();
                 Assert.Empty(log.Items);
                 Assert.Empty(DeviceDataParser.GetShortReadings());
                 Assert.Equal(string.Empty, Ui.Get<RichTextBox>(form, "LogDetailsBox").Text);
@@ -283,7 +283,7 @@ public class ChartFormTests
             Ui.Get<ToolStripMenuItem>(form, "HelpMenuItem").PerformClick();
             Assert.Equal("InfoDialog:" + string.Format(Messages.GetString(431730883), "DeviceMonitor"), Ui.Answered.Single());
             Assert.True(Transport.IsOpen);
-            Ui.Get<ToolStripMenuItem>(form, "FileSecondMenuItem").PerformClick();
+            Ui.Get<ToolStripMenuItem>(form, "ExitMenuItem").PerformClick();
             Assert.False(form.Visible);
             Assert.False(Transport.IsOpen);
         }

@@ -38,7 +38,7 @@ public class FirmwareUpdateTests
             using (Timer answers = Ui.AnswerDialogs(form))
             {
                 Ui.Pump(() => device.Written() != null && DeviceDataParser.GetIdentity() != string.Empty, 1000);
-                Ui.Get<ToolStripMenuItem>(form, "FileFirstMenuItem").PerformClick();
+                Ui.Get<ToolStripMenuItem>(form, "FirmwareUpdateMenuItem").PerformClick();
                 return Ui.Answered;
             }
         }
