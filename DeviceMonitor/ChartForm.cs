@@ -309,13 +309,13 @@ public sealed partial class ChartForm : Form {
     private void HistoryButton_Click(object sender, EventArgs e) {
         HistoryList.Items.Clear();
         foreach (DeviceDataParser.DetailedReading reading in DeviceDataParser.GetDetailReadings()) {
-            ListViewItem item = new ListViewItem(reading.SummaryLabel);
-            item.SubItems.Add(reading.PrimaryCode.ToString());
-            item.SubItems.Add(reading.SecondaryCode.ToString());
-            item.SubItems.Add(reading.DetailLabel);
-            item.SubItems.Add(reading.NoteLabel);
-            item.SubItems.Add(reading.TertiaryCode.ToString());
-            item.SubItems.Add(reading.ExtraLabel);
+            ListViewItem item = new ListViewItem(reading.Label);
+            item.SubItems.Add(reading.IdHigh.ToString());
+            item.SubItems.Add(reading.IdLow.ToString());
+            item.SubItems.Add(reading.Unit);
+            item.SubItems.Add(reading.Description);
+            item.SubItems.Add(reading.Sequence.ToString());
+            item.SubItems.Add(reading.Note);
             item.Tag = reading;
             HistoryList.Items.Add(item);
         }

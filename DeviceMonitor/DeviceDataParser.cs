@@ -64,16 +64,16 @@ public sealed class DeviceDataParser
 
     public sealed class DetailedReading
     {
-        public uint PrimaryCode;
-        public uint SecondaryCode;
-        public uint TertiaryCode;
-        public uint QuaternaryCode;
-        public uint QuinaryCode;
-        public uint SenaryCode;
-        public string SummaryLabel;
-        public string DetailLabel;
-        public string NoteLabel;
-        public string ExtraLabel;
+        public uint IdHigh;
+        public uint IdLow;
+        public uint Sequence;
+        public uint Timestamp;
+        public uint Key;
+        public uint Kind;
+        public string Label;
+        public string Unit;
+        public string Description;
+        public string Note;
         public string WindSpeedText;
         public string RawCounter;
         public string RainfallText;
@@ -124,7 +124,7 @@ public sealed class DeviceDataParser
         public uint IdLow;
         public uint Sequence;
         public uint Timestamp;
-        public uint TertiaryKey;
+        public uint Key;
         public uint Kind;
         public string Label;
         public string Unit;
@@ -255,18 +255,17 @@ public sealed class DeviceDataParser
 
         DeviceDataParser.ShortReadings.Add(reading);
         // The stored list is replaced by a new sorted one. Callers holding the old reference from
-        // GetShortReadings will not see this reading. The order is IdHigh, then IdLow, then
-        // TertiaryKey.
-        DeviceDataParser.ShortReadings = DeviceDataParser.ShortReadings.OrderBy(s => s.IdHigh).ThenBy(s => s.IdLow).ThenBy(s => s.TertiaryKey).ToList<ShortReading>();
+        // GetShortReadings will not see this reading. The order is IdHigh, then IdLow, then Key.
+        DeviceDataParser.ShortReadings = DeviceDataParser.ShortReadings.OrderBy(s => s.IdHigh).ThenBy(s => s.IdLow).ThenBy(s => s.Key).ToList<ShortReading>();
     }
 
     private static void AddDetailReading(DetailedReading reading)
     {
         foreach (DetailedReading existing in DeviceDataParser.DetailReadings)
         {
-            if (existing.PrimaryCode == reading.PrimaryCode)
+            if (existing.IdHigh == reading.IdHigh)
             {
-                if (existing.SecondaryCode == reading.SecondaryCode)
+                if (existing.IdLow == reading.IdLow)
                 {
                     return;
                 }
@@ -274,9 +273,9 @@ public sealed class DeviceDataParser
         }
 
         DeviceDataParser.DetailReadings.Add(reading);
-        // The stored list is replaced by a new one sorted by PrimaryCode, then SecondaryCode, then
-        // QuinaryCode. A list obtained earlier from GetDetailReadings is left as it was.
-        DeviceDataParser.DetailReadings = DeviceDataParser.DetailReadings.OrderBy(s => s.PrimaryCode).ThenBy(s => s.SecondaryCode).ThenBy(s => s.QuinaryCode).ToList<DetailedReading>();
+        // The stored list is replaced by a new one sorted by IdHigh, then IdLow, then Key. A list
+        // obtained earlier from GetDetailReadings is left as it was.
+        DeviceDataParser.DetailReadings = DeviceDataParser.DetailReadings.OrderBy(s => s.IdHigh).ThenBy(s => s.IdLow).ThenBy(s => s.Key).ToList<DetailedReading>();
     }
 
     public static void ClearShortReadings()
@@ -2325,7 +2324,7 @@ public sealed class DeviceDataParser
         item.IdLow = BitConverter.ToUInt32(bytes, 4);
         item.Sequence = BitConverter.ToUInt32(bytes, 8);
         item.Timestamp = BitConverter.ToUInt32(bytes, 12);
-        item.TertiaryKey = BitConverter.ToUInt32(bytes, 16);
+        item.Key = BitConverter.ToUInt32(bytes, 16);
         item.Kind = BitConverter.ToUInt32(bytes, 20);
         bool found = false;
         // The first record matching both ids wins. With no match, the label falls back to the
@@ -2399,12 +2398,12 @@ public sealed class DeviceDataParser
     public static void ParseDetailedReading(byte[] bytes, bool primary)
     {
         var item = new DetailedReading();
-        item.PrimaryCode = BitConverter.ToUInt32(bytes, 0);
-        item.SecondaryCode = BitConverter.ToUInt32(bytes, 4);
-        item.TertiaryCode = BitConverter.ToUInt32(bytes, 8);
-        item.QuaternaryCode = BitConverter.ToUInt32(bytes, 12);
-        item.QuinaryCode = BitConverter.ToUInt32(bytes, 16);
-        item.SenaryCode = BitConverter.ToUInt32(bytes, 20);
+        item.IdHigh = BitConverter.ToUInt32(bytes, 0);
+        item.IdLow = BitConverter.ToUInt32(bytes, 4);
+        item.Sequence = BitConverter.ToUInt32(bytes, 8);
+        item.Timestamp = BitConverter.ToUInt32(bytes, 12);
+        item.Key = BitConverter.ToUInt32(bytes, 16);
+        item.Kind = BitConverter.ToUInt32(bytes, 20);
         // Every text field starts with the same placeholder. Any field whose byte is 255, and so
         // is skipped by IsValidByte below, keeps that placeholder instead of staying null.
         item.RawCounter = Messages.aad(431729633);
@@ -2556,12 +2555,12 @@ public sealed class DeviceDataParser
         bool found = false;
         foreach (DeviceRecord record in DeviceDataParser.DeviceRecords)
         {
-            if (record.MajorId == item.PrimaryCode)
+            if (record.MajorId == item.IdHigh)
             {
-                if (record.MinorId == item.SecondaryCode)
+                if (record.MinorId == item.IdLow)
                 {
-                    item.SummaryLabel = record.Key;
-                    item.ExtraLabel = record.Note;
+                    item.Label = record.Key;
+                    item.Note = record.Note;
                     found = true;
                     break;
                 }
@@ -2570,49 +2569,49 @@ public sealed class DeviceDataParser
 
         if (!found)
         {
-            item.SummaryLabel = Messages.aad(431729270);
+            item.Label = Messages.aad(431729270);
         }
 
         // A code pair of 0/0 gets its own label. This check runs after the lookup, so it overrides
         // any record that happens to list 0/0.
-        if (item.PrimaryCode == 0)
+        if (item.IdHigh == 0)
         {
-            if (item.SecondaryCode == 0)
+            if (item.IdLow == 0)
             {
-                item.SummaryLabel = Messages.aad(431729153);
+                item.Label = Messages.aad(431729153);
             }
         }
 
         if (primary)
         {
-            item.DetailLabel = Messages.aad(431729170);
+            item.Unit = Messages.aad(431729170);
         }
         else
         {
-            item.DetailLabel = Messages.aad(431729187);
+            item.Unit = Messages.aad(431729187);
         }
 
-        // Only kinds 0, 23 and 19 have a note. Any other value leaves NoteLabel null.
-        if (item.SenaryCode == 0)
+        // Only kinds 0, 23 and 19 have a description. Any other value leaves Description null.
+        if (item.Kind == 0)
         {
-            item.NoteLabel = Messages.aad(431729206);
+            item.Description = Messages.aad(431729206);
         }
         else
         {
-            if (item.SenaryCode == 23)
+            if (item.Kind == 23)
             {
-                item.NoteLabel = Messages.aad(431729211);
+                item.Description = Messages.aad(431729211);
             }
             else
             {
-                if (item.SenaryCode == 19)
+                if (item.Kind == 19)
                 {
-                    item.NoteLabel = Messages.aad(431729623);
+                    item.Description = Messages.aad(431729623);
                 }
             }
         }
 
-        // If a reading with the same PrimaryCode and SecondaryCode is already stored, this one is
+        // If a reading with the same IdHigh and IdLow is already stored, this one is
         // dropped, and the first one seen stays.
         AddDetailReading(item);
     }

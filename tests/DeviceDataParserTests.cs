@@ -98,8 +98,8 @@ public class DeviceDataParserTests : IDisposable
         DeviceDataParser.ParseDetailedReading(DeviceFile.Words(5, 6).Concat(packet.Skip(8)).ToArray(), false);
         DeviceDataParser.DetailedReading metric = DeviceDataParser.GetDetailReadings()[0];
         DeviceDataParser.DetailedReading imperial = DeviceDataParser.GetDetailReadings()[1];
-        Assert.Equal(new[] { "known", "extra" }, new[] { metric.SummaryLabel, metric.ExtraLabel });
-        Assert.Equal(Messages.GetString(431729270), imperial.SummaryLabel);
+        Assert.Equal(new[] { "known", "extra" }, new[] { metric.Label, metric.Note });
+        Assert.Equal(Messages.GetString(431729270), imperial.Label);
         Assert.Equal(Messages.GetString(431729633), metric.RainfallText);
         Assert.Equal("25" + Messages.GetString(431729662), metric.TemperatureText);
         Assert.Equal(7.5.ToString(Messages.GetString(431731530)) + Messages.GetString(431729585), metric.GustText);

@@ -56,7 +56,7 @@ public class DeviceLinkTests
             Assert.Equal(0xC0DB0102u, entry.SourceAddress);
             Assert.True(DeviceDataParser.GetSecondPage().IsValid);
             Assert.Equal(new[] { Messages.GetString(431729170), Messages.GetString(431729187) }, DeviceDataParser.GetShortReadings().Select(r => r.Unit));
-            Assert.Equal(Messages.GetString(431729187), DeviceDataParser.GetDetailReadings()[0].DetailLabel);
+            Assert.Equal(Messages.GetString(431729187), DeviceDataParser.GetDetailReadings()[0].Unit);
         }
     }
 
