@@ -87,10 +87,10 @@ sealed class DeviceFile : IDisposable
         return Frame(CommandCode.RequestPage, new[] { command }.Concat(Words(durations)).ToArray());
     }
 
-    /// <summary>A detailed reading: six codes, then the device fields 30 bytes in.</summary>
-    public static byte[] Detailed(CommandCode code, uint primary, uint secondary, params byte[] fields)
+    /// <summary>A detailed reading: its six header words, then the device fields 30 bytes in.</summary>
+    public static byte[] Detailed(CommandCode code, uint idHigh, uint idLow, params byte[] fields)
     {
-        return Frame(code, Words(primary, secondary, 7, 0, 0, 23).Concat(new byte[6]).Concat(fields).ToArray());
+        return Frame(code, Words(idHigh, idLow, 7, 0, 0, 23).Concat(new byte[6]).Concat(fields).ToArray());
     }
 
     public static readonly byte[] DetailFields = { 0x34, 0x12, 200, 65, 0xE8, 0x03, 250, 15, 60, 37, 20, 5, 12, 33, 25, 90 };
