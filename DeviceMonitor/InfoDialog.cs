@@ -1,8 +1,7 @@
 sealed class InfoDialog : System.Windows.Forms.Form
 {
 	private System.ComponentModel.IContainer components;
-	public 
-		InfoDialog()
+	public InfoDialog()
 	{
 		InitializeComponent();
 		Text = string.Format(Messages.DecodeString(431730883), GetAssemblyTitle());

@@ -1,7 +1,6 @@
 sealed class Marker
 {
-	public 
-		Marker()
+	public Marker()
 	{
 	}
 }

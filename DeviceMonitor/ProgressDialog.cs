@@ -1,8 +1,7 @@
 public sealed class ProgressDialog : System.Windows.Forms.Form
 {
 	private System.ComponentModel.IContainer components;
-	public 
-		ProgressDialog()
+	public ProgressDialog()
 	{
 		InitializeComponent();
 	}
@@ -141,15 +140,13 @@ public sealed class ProgressDialog : System.Windows.Forms.Form
 		{
 			if (true == e.Cancelled)
 			{
-				System.Windows.Forms.DialogResult answer = System.Windows.Forms.DialogResult.None;
-				answer = System.Windows.Forms.MessageBox.Show(Messages.DecodeString(431749882), Messages.DecodeString(431749791), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+				System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show(Messages.DecodeString(431749882), Messages.DecodeString(431749791), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 				if (answer == System.Windows.Forms.DialogResult.OK)
 					Close();
 			}
 			else if (null != e.Error)
 			{
-				System.Windows.Forms.DialogResult answer = System.Windows.Forms.DialogResult.None;
-				answer = System.Windows.Forms.MessageBox.Show(Messages.DecodeString(431749818), Messages.DecodeString(431749726), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+				System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show(Messages.DecodeString(431749818), Messages.DecodeString(431749726), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 				if (answer == System.Windows.Forms.DialogResult.OK)
 					Close();
 			}

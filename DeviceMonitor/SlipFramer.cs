@@ -10,8 +10,7 @@ sealed class SlipFramer
 	private FrameState state;
 	private ChannelEventHandler frameHandler;
 	private System.Collections.Generic.List<byte> frame = new System.Collections.Generic.List<byte>();
-	public 
-		SlipFramer()
+	public SlipFramer()
 	{
 	}
 
@@ -85,8 +84,7 @@ sealed class SlipFramer
 	{
 		System.Collections.Generic.List<byte> encodedBytes = new System.Collections.Generic.List<byte>();
 		EscapeInto(encodedBytes, Encoded);
-		byte[] output = encodedBytes.ToArray();
-		return output;
+		return encodedBytes.ToArray();
 	}
 	public void Feed(byte[] Buffer)
 	{

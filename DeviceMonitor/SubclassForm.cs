@@ -21,8 +21,7 @@ sealed class SubclassForm :
 	private DataEventHandler removePendingHandler;
 	private DataEventHandler removeCompleteHandler;
 	private DataEventHandler nodesChangedHandler;
-	public 
-		SubclassForm()
+	public SubclassForm()
 	{
 	}
 
